@@ -1,0 +1,42 @@
+using Boo.Lang.Runtime;
+using System;
+using UnityEngine;
+using Attribute = System.Attribute;
+
+/// <summary>
+/// Level 1 score display; unlike the other levels it does not read counterzderzen.counter.
+/// </summary>
+[Serializable]
+public class counterlvl1 : MonoBehaviour
+{
+    [NonSerialized]
+    public static int counter1;
+    public GUIText guiscore;
+    public GUIText highguiscore;
+    [NonSerialized]
+    public static int highscore = UnityEngine.PlayerPrefs.GetInt("highscore1");
+
+    public counterlvl1()
+    {
+    }
+
+    virtual public void Update()
+    {
+        // counter1 is only ever written by other code; here it is only read.
+        if (counter1 >= highscore)
+        {
+            highscore = counter1;
+            UnityEngine.PlayerPrefs.SetInt("highscore1", highscore);
+        }
+        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore);
+        guiscore.text = RuntimeServices.op_Addition("Score: ", counter1);
+    }
+
+    virtual public void Start()
+    {
+    }
+
+    virtual public void Main()
+    {
+    }
+}

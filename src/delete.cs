@@ -1,0 +1,31 @@
+using System;
+using UnityEngine;
+using Attribute = System.Attribute;
+
+/// <summary>
+/// Pressing Delete wipes every PlayerPrefs key, which clears all saved high scores at once.
+/// </summary>
+[Serializable]
+public class delete : MonoBehaviour
+{
+    public delete()
+    {
+    }
+
+    virtual public void Start()
+    {
+    }
+
+    virtual public void Update()
+    {
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Delete))
+        {
+            UnityEngine.PlayerPrefs.DeleteAll();
+            UnityEngine.MonoBehaviour.print("deleted");
+        }
+    }
+
+    virtual public void Main()
+    {
+    }
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class load06 : MonoBehaviour
+{
+	public void Main()
+	{
+		// Loads only once streaming reports 1, the value for fully loaded.
+		if (Application.GetStreamProgressForLevel ("level06") == 1)
+			Application.LoadLevel("level06");
+		
+	}
+}

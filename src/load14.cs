@@ -1,0 +1,14 @@
+using UnityEngine;
+
+[System.Serializable]
+public class load14 : MonoBehaviour {
+
+void Main () {
+	
+	// The level loads only once it is fully streamed, when progress equals 1.
+	if(Application.GetStreamProgressForLevel("level14") == 1)
+		Application.LoadLevel("level14");
+
+
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+[System.Serializable]
+public class load16 : MonoBehaviour
+{
+	
+	public void Main()
+	{
+		// Loads only once streaming reports 1, the value for fully loaded.
+		if (Application.GetStreamProgressForLevel ("level16") == 1)
+			Application.LoadLevel("level16");
+		
+	}
+}

@@ -1,0 +1,14 @@
+using UnityEngine;
+
+public class load19b : MonoBehaviour {
+
+	
+	public void Main()
+	{
+		// Loads only once streaming reports 1, the value for fully loaded.
+		if (Application.GetStreamProgressForLevel ("level19b") == 1)
+			Application.LoadLevel("level19b");
+
+		
+	}
+}

@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class load21 : MonoBehaviour
+{
+	public void Main()
+	{
+		// Loads only once streaming reports 1, the value for fully loaded.
+		if (Application.GetStreamProgressForLevel ("level21") == 1)
+			Application.LoadLevel("level21");
+		
+	}
+}

@@ -1,0 +1,50 @@
+using UnityEngine;
+
+public class menucamera2 : MonoBehaviour
+{
+	
+	public int scrollArea;
+	
+	public Transform myTransform;
+	
+	public float scrollSpeed = 5;
+
+
+	public void Start()
+	{
+	}
+	
+	public void Update()
+	{
+		float ruchH = Input.mousePosition.x;
+		float ruchV = Input.mousePosition.y;
+		float x = myTransform.position.x;
+		float y = myTransform.position.z;
+		float z = myTransform.position.y;
+		
+        if (Input.GetKeyDown (KeyCode.T)) 
+		{
+			print(ruchH);
+			print(ruchV);
+			print(x);
+			print(y);
+			print(z);
+			print("WTF?");
+			myTransform.Translate (Vector3.right * -scrollSpeed * Time.deltaTime);
+		}
+
+		// Edge scrolling moves at scrollSpeed per second within ±1000 on x and z; scrollArea
+		// defaults to 0.
+		if(ruchH < scrollArea && x>=-1000)
+			myTransform.Translate(Vector3.right * -scrollSpeed  * Time.deltaTime);
+		if(ruchH >= Screen.width-scrollArea && x<=1000)
+			myTransform.Translate(Vector3.right * scrollSpeed * Time.deltaTime);
+		
+		// The limit reads position.z while the motion is along local up.
+		if(ruchV < scrollArea && y>=-1000) 
+                myTransform.Translate(Vector3.up * -scrollSpeed  * Time.deltaTime);
+            if(ruchV >= Screen.height-scrollArea && y<=1000)
+                myTransform.Translate(Vector3.up * scrollSpeed *  Time.deltaTime);
+
+    }
+}

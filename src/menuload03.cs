@@ -1,0 +1,38 @@
+using UnityEngine;
+
+public class menuload03 : MonoBehaviour
+{ 
+    //ustawienia kliku
+    public bool klik = false;
+	public TextMesh load03;
+	
+    void OnMouseEnter()
+    {
+		this.load03.fontSize = 550;
+        klik = true;
+    }
+
+    void OnMouseExit()
+    {
+         this.load03.fontSize = 450;
+		 klik = false;
+    }
+
+public void Update()
+    {
+		bool x = true;
+		
+        // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
+        if (menuskrypt.done03 == x) 
+            renderer.material.color = Color.white;
+        else
+            renderer.material.color = new Color(1,1,1,0.4f);
+		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done03 == x)
+			Application.LoadLevel("load03");
+    }
+
+    public void Main()
+    {
+    }
+
+}

@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class menuload06 : MonoBehaviour
+{ 
+    //ustawienia kliku
+    public bool klik = false;
+	public TextMesh load06;
+	
+    void OnMouseEnter()
+    {
+		this.load06.fontSize = 550;
+        klik = true;
+    }
+
+    void OnMouseExit()
+    {
+         this.load06.fontSize = 450;
+		 klik = false;
+    }
+
+public void Update()
+    {
+		bool x = true;
+        // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
+        if (menuskrypt.done06 == x) 
+            renderer.material.color = Color.white;
+        else
+            renderer.material.color = new Color(1,1,1,0.4f);
+		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done06 == x)
+			Application.LoadLevel("load06");
+    }
+
+    public void Main()
+    {
+    }
+
+}

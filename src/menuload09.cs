@@ -1,0 +1,39 @@
+using UnityEngine;
+
+public class menuload09 : MonoBehaviour
+{ 
+    //ustawienia kliku
+    public bool klik = false;
+	public TextMesh load09;
+	
+    void OnMouseEnter()
+    {
+		this.load09.fontSize = 550;
+        klik = true;
+    }
+
+    void OnMouseExit()
+    {
+         this.load09.fontSize = 450;
+		 klik = false;
+    }
+
+public void Update()
+    {
+		bool x = true;
+        // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
+        if (menuskrypt.done09 == x) 
+            renderer.material.color = Color.white;
+        else
+            renderer.material.color = new Color(1,1,1,0.4f);
+		
+		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done09 == x)
+			Application.LoadLevel("load09");
+
+    }
+
+    public void Main()
+    {
+    }
+
+}

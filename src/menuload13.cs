@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class menuload13 : MonoBehaviour
+{ 
+    //ustawienia kliku
+    public bool klik = false;
+	public TextMesh load13;
+	
+    void OnMouseEnter()
+    {
+		this.load13.fontSize = 550;
+        klik = true;
+    }
+
+    void OnMouseExit()
+    {
+         this.load13.fontSize = 450;
+		 klik = false;
+    }
+
+public void Update()
+    {
+		bool x = true;
+        // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
+        if (menuskrypt.done13 == x) 
+            renderer.material.color = Color.white;
+        else
+            renderer.material.color = new Color(1,1,1,0.4f);
+		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done13 == x)
+			Application.LoadLevel("load13");
+    }
+
+    public void Main()
+    {
+    }
+
+}

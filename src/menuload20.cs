@@ -1,0 +1,44 @@
+/// <summary>
+/// Level button for "load20". It reads menuskrypt.done20 every frame and shows full white when
+/// unlocked and 0.4 alpha when locked.
+/// </summary>
+[System.Serializable]
+public class menuload20 : UnityEngine.MonoBehaviour
+{
+    public bool klik;
+    
+    public UnityEngine.TextMesh load20;
+    
+    public menuload20()
+    {
+    }
+    
+    public virtual void OnMouseEnter()
+    {
+        this.load20.fontSize = 550;
+        this.klik = true;
+    }
+    
+    public virtual void OnMouseExit()
+    {
+        this.load20.fontSize = 450;
+        this.klik = false;
+    }
+    
+    public virtual void Update()
+    {
+        bool x = true;
+        if (menuskrypt.done20 == x)
+            base.renderer.material.color = UnityEngine.Color.white;
+        else
+            base.renderer.material.color = new UnityEngine.Color(1, 1, 1, 0.4f);
+        // klik is set only by OnMouseEnter/OnMouseExit, so releasing the mouse elsewhere never
+        // loads the level. Loading also needs done20.
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == x && menuskrypt.done20 == x)
+            UnityEngine.Application.LoadLevel("load20");
+    }
+    
+    public virtual void Main()
+    {
+    }
+}
