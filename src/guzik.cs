@@ -88,8 +88,7 @@ public class guzik : MonoBehaviour
             instructions.fontSize = 50;
         else
             instructions.fontSize = 30;
-        // This only sets the flag; instruckja draws when guzikdemo.instrukcja is set, not this
-        // one.
+        // While this flag is set and the game is paused, instruckja draws the instructions.
         if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 3 && pausemenu.pause == flag0)
             instrukcja = true;
         if (pozycja == 4)

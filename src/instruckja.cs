@@ -3,7 +3,7 @@ using UnityEngine;
 using Attribute = System.Attribute;
 
 /// <summary>
-/// Full-screen instructions image, drawn while paused and guzikdemo.instrukcja is set.
+/// Full-screen instructions image, drawn while paused and guzik.instrukcja or guzikdemo.instrukcja is set.
 /// </summary>
 [Serializable]
 public class instruckja : MonoBehaviour
@@ -25,8 +25,8 @@ public class instruckja : MonoBehaviour
     virtual public void OnGUI()
     {
         bool flag0 = true;
-        // Only guzikdemo's flag is read here, not guzik's.
-        if (pausemenu.pause == flag0 && guzikdemo.instrukcja == flag0)
+        // Either pause menu can ask for it: guzik in the levels, guzikdemo in the demo.
+        if (pausemenu.pause == flag0 && (guzik.instrukcja || guzikdemo.instrukcja))
             GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), texture, ScaleMode.ScaleToFit, true, 0);
     }
 

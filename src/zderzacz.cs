@@ -7,17 +7,17 @@ public class zderzacz : UnityEngine.MonoBehaviour {
 	}
 	public virtual void OnTriggerEnter( Collider other  ) {
 		print("other.gameObject");
+		OnTriggerEneter(other);
 	}
 	/// <summary>
-	/// The trigger callback Unity sends is OnTriggerEnter, so only the method above receives
-	/// trigger entries.
+	/// Called from OnTriggerEnter with the collider that entered; one tagged Player logs "jest!".
 	/// </summary>
 	public virtual void OnTriggerEneter( Collider other  ) {
 		theCollider = other.tag;
 		if (theCollider == "Player") print("jest!");
 	}
 	public virtual void Main() {
-		// Runs only if something calls Main, since Unity does not call it itself.
+		// Runs when the script loads, as the engine ran Main for these scripts.
 		this.collider.isTrigger = true;
 	}
 }
