@@ -33,11 +33,12 @@ namespace UnityEngine
         bool activeSelf = true;
         public string tag = "Untagged";
 
-        internal GameObject(string name)
+        internal GameObject(string name, bool withParts = true)
         {
             this.name = name;
-            foreach (var type in new[] { typeof(Transform), typeof(MeshRenderer), typeof(Collider), typeof(AudioSource), typeof(Animation) })
-                Add(type);
+            if (withParts)
+                foreach (var type in new[] { typeof(Transform), typeof(MeshRenderer), typeof(Collider), typeof(AudioSource), typeof(Animation) })
+                    Add(type);
             Host.scene.Add(this);
         }
 
@@ -58,8 +59,7 @@ namespace UnityEngine
 
         internal GameObject Clone(Vector3 position, Quaternion rotation)
         {
-            var copy = new GameObject(name + "(Clone)") { tag = tag, activeSelf = activeSelf };
-            copy.components.Clear();
+            var copy = new GameObject(name + "(Clone)", false) { tag = tag, activeSelf = activeSelf };
             var map = new Dictionary<object, object> { [this] = copy };
             foreach (var part in components)
             {
@@ -73,7 +73,6 @@ namespace UnityEngine
                                                          System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
                         if (!field.FieldType.IsValueType && field.GetValue(twin) is object value && map.TryGetValue(value, out var mapped))
                             field.SetValue(twin, mapped);
-            copy.name = name + "(Clone)";
             copy.transform.position = position;
             copy.transform.rotation = rotation;
             Host.Load(copy.components.OfType<MonoBehaviour>());
