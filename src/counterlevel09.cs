@@ -58,9 +58,9 @@ public class counterlevel09 : MonoBehaviour
         if (gold == x)
             goldmedal.enabled = false;
 
-        // gotowe is only ever set to true here, so its value comes from elsewhere until the level
-        // is unlocked.
         if (unlocked == x)
             mianShooter.gotowe = true;
+        else
+            mianShooter.gotowe = false;
     }
 }

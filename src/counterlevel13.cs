@@ -78,9 +78,8 @@ public class counterlevel13 : MonoBehaviour
         }
         else this.goldmedal.enabled = false;
 
-        // Unlike the other levels, this only ever sets gotowe to true and never clears it, and it
-        // runs after the medal check.
         if (unlocked == x) mianShooter.gotowe = true;
+        else mianShooter.gotowe = false;
 
     }
 }

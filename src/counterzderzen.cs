@@ -23,11 +23,11 @@ public class counterzderzen : MonoBehaviour
 
     virtual public void OnCollisionEnter(Collision collision)
     {
-        // The two thresholds are checked separately, so a hard hit above both earns 110 (100 +
-        // 10).
-        if (!(collision.relativeVelocity.magnitude <= magnituda))
+        // Hits before the first left click add nothing. The two thresholds are checked separately,
+        // so a hard hit above both earns 110 (100 + 10).
+        if (raz && !(collision.relativeVelocity.magnitude <= magnituda))
             counter = counter + 100;
-        if (!(collision.relativeVelocity.magnitude <= magnitudaza10))
+        if (raz && !(collision.relativeVelocity.magnitude <= magnitudaza10))
             counter = counter + 10;
         UnityEngine.MonoBehaviour.print(counter);
         ParticleSystem wystrzalcol;
@@ -38,8 +38,7 @@ public class counterzderzen : MonoBehaviour
 
     virtual public void Update()
     {
-        // The counter stays at 0 until the first left click, so collisions while a level settles
-        // never score.
+        // The counter stays at 0 until the first left click.
         if (!raz)
             counter = 0;
         if (UnityEngine.Input.GetMouseButton(0) && !raz)
@@ -60,5 +59,6 @@ public class counterzderzen : MonoBehaviour
 
     virtual public void Main()
     {
+        counter = 0;
     }
 }

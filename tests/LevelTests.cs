@@ -219,9 +219,9 @@ public class LevelTests : Scene
         Assert.False(Host.Get<AudioSource>("cannon").isPlaying);
     }
 
-    // Rule (job 13): the level-end pause chooses item 5 when gotowe, else item 2, 4 s after ammo runs out.
+    // Rule (job 13): the level-end pause chooses item 5 when gotowe, 4 s after ammo runs out.
     [Fact]
-    public void LevelEndChoosesNextWhenUnlockedElseRestart()
+    public void LevelEndChoosesNextWhenUnlocked()
     {
         mianShooter.gotowe = true;
         Host.Add("cannon", "mianShooter");
@@ -230,10 +230,23 @@ public class LevelTests : Scene
         Host.Wait(0.2f);
         Assert.True(pausemenu.pause);
         Assert.Equal(5, guzik.pozycja);
-        pausemenu.pause = false;
-        mianShooter.gotowe = false;
-        Host.Add("cannon2", "mianShooter");
-        Host.Wait(4.1f);
+    }
+
+    // Job 13 (mend in counterlevel09): a locked level 09 played after an unlocked level 00 ends on restart.
+    [Fact]
+    public void LockedLevelAfterAnUnlockedOneEndsOnRestart()
+    {
+        PlayerPrefs.SetInt("highscore00", 3000);
+        Host.Add("level", "counterlevel00");
+        Host.Frame();
+        Application.LoadLevel("level09");
+        Host.Frame();
+        Host.Add("level", "counterlevel09");
+        Host.Add("cannon", "mianShooter");
+        Host.Click();
+        Host.Key("2");
+        Host.Click();
+        Host.Wait(4.5f);
         Assert.True(pausemenu.pause);
         Assert.Equal(2, guzik.pozycja);
     }
