@@ -39,6 +39,7 @@ namespace Example
             switch (words[0])
             {
                 case "add": Host.Add(words[1], words.Skip(2).ToArray()); break;
+                case "place": Host.Get(words[1]).transform.position = new Vector3(float.Parse(words[2]), float.Parse(words[3]), float.Parse(words[4])); break;
                 case "tag": Host.Get(words[1]).tag = words[2]; break;
                 case "key": Host.Key(rest); break;
                 case "press": Host.Press(rest); Host.Frame(); break;
@@ -52,6 +53,7 @@ namespace Example
                 case "wait": Host.Wait(float.Parse(words[1])); break;
                 case "show" when words.Length > 1: Show(Host.Get(rest)); break;
                 case "show":
+                    Console.WriteLine($"time scale {Time.timeScale}, sound paused {AudioListener.pause}, cursor locked {Screen.lockCursor}, cursor shown {Screen.showCursor}");
                     foreach (var (obj, text, size) in Host.Texts()) Console.WriteLine($"text {obj}: \"{text}\" size {size}");
                     foreach (var item in Host.Drawn) Console.WriteLine("gui: " + item);
                     break;
@@ -82,6 +84,21 @@ namespace Example
             var renderer = go.renderer;
             Console.WriteLine($"{go.name}: active {go.active}, position {go.transform.position}, rotation {go.transform.rotation}, " +
                               $"colour {renderer.material.color}, renderer enabled {renderer.enabled}");
+            foreach (var part in Host.Parts(go))
+            {
+                string state = part switch
+                {
+                    GUIText t => $"GUIText \"{t.text}\" size {t.fontSize} enabled {t.enabled}",
+                    TextMesh t => $"TextMesh \"{t.text}\" size {t.fontSize}",
+                    GUITexture t => $"GUITexture enabled {t.enabled} colour {t.color}",
+                    Camera c => $"Camera enabled {c.enabled} fieldOfView {c.fieldOfView} orthographicSize {c.orthographicSize}",
+                    Light l => $"Light enabled {l.enabled} colour {l.color}",
+                    Animation a => "Animation " + (Host.Clip(a) is string clip ? $"\"{clip}\"" : "none"),
+                    ParticleEmitter e => $"ParticleEmitter emit {e.emit}",
+                    _ => null,
+                };
+                if (state != null) Console.WriteLine("  " + state);
+            }
             foreach (var script in Host.Parts(go).OfType<MonoBehaviour>())
             {
                 var type = script.GetType();

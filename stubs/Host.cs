@@ -34,7 +34,7 @@ namespace UnityEngine
             public int frame;
         }
 
-        /// <summary>What the scripts said so far: "log: …", "level: …", "url: …" and "quit" lines.</summary>
+        /// <summary>What the scripts said so far: "log: …", "level: …", "url: …", "sound: …" and "quit" lines.</summary>
         public static IReadOnlyList<string> Output => output;
 
         /// <summary>What the last OnGUI pass drew: "Box …", "Button …" and "Texture …".</summary>
@@ -71,15 +71,28 @@ namespace UnityEngine
             AudioListener.pause = false;
         }
 
-        /// <summary>Makes an object with the named scripts and engine parts, wires its scripts' empty
-        /// public fields with blank objects named "object.field", then loads the scripts.</summary>
+        /// <summary>Makes an object with the named scripts and engine parts, sets each "field=value"
+        /// on the scripts that have that public field, wires their other empty public fields with
+        /// blank objects named "object.field", then loads the scripts.</summary>
         public static GameObject Add(string name, params string[] typeNames)
         {
             var go = new GameObject(name);
-            var scripts = typeNames.Select(t => go.Add(Type(t))).OfType<MonoBehaviour>().ToList();
+            var scripts = typeNames.Where(t => !t.Contains('=')).Select(t => go.Add(Type(t))).OfType<MonoBehaviour>().ToList();
+            foreach (var setting in typeNames.Where(t => t.Contains('=')))
+                foreach (var script in scripts) Set(script, setting.Split('=', 2));
             foreach (var script in scripts) Wire(script);
             Load(scripts);
             return go;
+        }
+
+        // As a scene sets a field: a number, True/False or text, or the named object or its part of the field's type.
+        static void Set(MonoBehaviour script, string[] setting)
+        {
+            if (script.GetType().GetField(setting[0], BindingFlags.Public | BindingFlags.Instance) is not FieldInfo field) return;
+            var type = field.FieldType;
+            field.SetValue(script, type == typeof(GameObject) ? Get(setting[1])
+                : typeof(Component).IsAssignableFrom(type) ? Get(setting[1]).Get(type) ?? throw new ArgumentException(setting[1] + " has no " + type.Name)
+                : Convert.ChangeType(setting[1], type, System.Globalization.CultureInfo.InvariantCulture));
         }
 
         static void Wire(MonoBehaviour script)
@@ -131,6 +144,9 @@ namespace UnityEngine
         public static T Get<T>(string name) where T : Component => Get(name).Get<T>();
 
         public static IEnumerable<Component> Parts(GameObject go) => go.components;
+
+        /// <summary>The clip the animation last played: "" for its default clip, null for none.</summary>
+        public static string Clip(Animation animation) => animation.clip;
 
         /// <summary>Every visible GUIText and TextMesh that holds text, with its object's name.</summary>
         public static IEnumerable<(string obj, string text, int size)> Texts()

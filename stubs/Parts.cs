@@ -1,6 +1,6 @@
 // Stand-in for the engine's components and assets (renderers, texts, camera, light, sound,
 // particles, rigidbody, collider, textures): not the engine. Each keeps the state the scripts set,
-// for the host to show; nothing is drawn or heard. Textures, clips and skins are blank objects.
+// for the host to show; nothing is drawn or heard (a sound played is reported to the host). Textures, clips and skins are blank objects.
 using System;
 
 namespace UnityEngine
@@ -83,15 +83,11 @@ namespace UnityEngine
         public void Play() => clip = "";
 
         public void Play(string animation) => clip = animation;
-
-        public bool IsPlaying(string animation) => clip == animation;
     }
 
     public class AudioSource : Behaviour
     {
-        public bool isPlaying;
-
-        public void Play() => isPlaying = true;
+        public void Play() => Host.Say("sound: " + gameObject.name);
 
         // As in the engine: a new object named "One shot audio" plays the clip at that point.
         public static void PlayClipAtPoint(AudioClip clip, Vector3 position, float volume)

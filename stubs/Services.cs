@@ -152,7 +152,7 @@ namespace UnityEngine
         public static Color color = Color.white;
         public static GUISkin skin;
 
-        public static void Box(Rect position, string text) => Host.drawn.Add("Box " + text);
+        public static void Box(Rect position, string text) => Host.drawn.Add($"Box {position.width:0}x{position.height:0} {text}");
 
         public static bool Button(Rect position, string text)
         {

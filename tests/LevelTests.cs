@@ -13,14 +13,13 @@ public class LevelTests : Scene
         Host.Add("Eye", "Camera");
         var eye = Host.Get<Camera>("Eye");
         eye.orthographicSize = 80;
-        var cam = Host.Add("cam", "menucamera3");
-        Assert.Equal(new Vector3(10, 40, 20), Host.Get("cam.transformer").transform.position);
-        Host.Get<menucamera3>("cam").transformer = cam.transform;
+        var cam = Host.Add("cam", "menucamera3", "transformer=cam");
+        Assert.Equal(new Vector3(10, 40, 20), cam.transform.position);
         Host.Mouse(0, 384);
         Host.Frame();
         Host.Mouse(512, 384);
         Host.Frame();
-        Assert.Equal(-5f, PlayerPrefs.GetFloat("menuX"));
+        Assert.Equal(5f, PlayerPrefs.GetFloat("menuX"));
         Host.Axis("Mouse ScrollWheel", -1);
         Host.Wait(0.04f);
         Assert.Equal(84f, eye.orthographicSize);
@@ -42,7 +41,7 @@ public class LevelTests : Scene
             Host.Frame();
             Assert.Equal("level: " + level, Host.Output[^1]);
         }
-        Assert.Contains("Box This is a title", Host.Drawn);
+        Assert.Contains("Box 10x768 This is a title", Host.Drawn);
     }
 
     // Job 11: choose a ball, charge 7/s with previews unless b is toggled, release fires it and updates the HUD.
@@ -58,21 +57,21 @@ public class LevelTests : Scene
         Host.Press("mouse0");
         Host.Wait(0.5f);
         Assert.Null(GameObject.Find("cannon.tracka(Clone)"));
-        Assert.True(Host.Get<Animation>("cannon").IsPlaying(""));
+        Assert.Equal("", Host.Clip(Host.Get<Animation>("cannon")));
         Host.Key("b");
         Host.Wait(0.46f);
         Assert.NotNull(GameObject.Find("cannon.tracka(Clone)"));
         Assert.Equal(7f, mianShooter.speed, 2);
-        Assert.Contains("Box Cannon Force", Host.Drawn);
+        Assert.Contains("Box 100x90 Cannon Force", Host.Drawn);
         Host.Release("mouse0");
         Host.Frame();
         Assert.Equal(7f, Host.Get<Rigidbody>("cannon.explodeball(Clone)").velocity.z, 2);
         Assert.Equal(0, mianShooter.explodeBalls);
         Assert.Equal(2, mianShooter.cannonBalls);
         Assert.Equal(0f, mianShooter.speed);
-        Assert.True(Host.Get<AudioSource>("cannon").isPlaying);
+        Assert.Contains("sound: cannon", Host.Output);
         Assert.NotNull(GameObject.Find("cannon.wystrzal(Clone)"));
-        Assert.True(Host.Get<Animation>("falcon").IsPlaying("falshoot2"));
+        Assert.Equal("falshoot2", Host.Clip(Host.Get<Animation>("falcon")));
         Host.Frame();
         Assert.Equal(" 0", Host.Get<GUIText>("cannon.GUIexplode").text);
         Assert.Equal(" 2", Host.Get<GUIText>("cannon.GUIcannon").text);
@@ -216,7 +215,7 @@ public class LevelTests : Scene
         Assert.Equal(2, mianShooter.cannonBalls);
         Assert.Null(GameObject.Find("cannon.explodeball(Clone)"));
         Assert.Null(GameObject.Find("cannon.cannonball(Clone)"));
-        Assert.False(Host.Get<AudioSource>("cannon").isPlaying);
+        Assert.DoesNotContain("sound: cannon", Host.Output);
     }
 
     // Rule (job 13): the level-end pause chooses item 5 when gotowe, 4 s after ammo runs out.

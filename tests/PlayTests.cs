@@ -32,7 +32,7 @@ public class PlayTests : Scene
             Host.Enter(script, "ball");
             Assert.Equal(before + 1, balls());
             Assert.True(Host.Get(script + ".wystrzal(Clone)"));
-            Assert.True(Host.Get<AudioSource>(script).isPlaying);
+            Assert.Contains("sound: " + script, Host.Output);
             Host.Wait(life - 0.04f);
             Assert.True(pickup);
             Host.Wait(0.04f);
@@ -76,7 +76,7 @@ public class PlayTests : Scene
             Assert.Equal(0f, Host.Get<Rigidbody>("far").velocity.magnitude);
             Assert.True(Host.Get(script + ".wybuch(Clone)"));
             Assert.False(ball);
-            if (script != "kostka") Assert.True(GameObject.Find("One shot audio"));
+            if (script != "kostka") Assert.Contains("sound: One shot audio", Host.Output);
         }
         Host.Reset();
         Host.Add("bomba", "bomba");
@@ -99,24 +99,24 @@ public class PlayTests : Scene
             Host.Wait(0.3f);
             int laid = Pieces(script + ".track(Clone)");
             Assert.NotEqual(0, laid);
-            Assert.False(Host.Get<AudioSource>(script).isPlaying);
+            Assert.DoesNotContain("sound: " + script, Host.Output);
             Host.Hit(script, hard + 1);
             Host.Wait(0.3f);
             Assert.Equal(laid, Pieces(script + ".track(Clone)"));
-            Assert.True(Host.Get<AudioSource>(script).isPlaying);
+            Assert.Contains("sound: " + script, Host.Output);
         }
         Host.Add("a", "collidersound");
         Host.Add("b", "collidersound");
         Host.Hit("a", 3);
-        Assert.False(Host.Get<AudioSource>("a").isPlaying);
+        Assert.DoesNotContain("sound: a", Host.Output);
         Host.Hit("a", 4);
         Host.Wait(0.1f);
         Host.Hit("b", 4);
-        Assert.True(Host.Get<AudioSource>("a").isPlaying);
-        Assert.False(Host.Get<AudioSource>("b").isPlaying);
+        Assert.Contains("sound: a", Host.Output);
+        Assert.DoesNotContain("sound: b", Host.Output);
         Host.Wait(0.1f);
         Host.Hit("b", 4);
-        Assert.True(Host.Get<AudioSource>("b").isPlaying);
+        Assert.Contains("sound: b", Host.Output);
     }
 
     // Job 19: scroll zooms 20..80 by 5, C swaps cam1 for cam2, V shows the crosshair only while cam2 is on.
