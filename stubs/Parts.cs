@@ -1,6 +1,7 @@
 // Stand-in for the engine's components and assets (renderers, texts, camera, light, sound,
 // particles, rigidbody, collider, textures): not the engine. Each keeps the state the scripts set,
-// for the host to show; nothing is drawn or heard (a sound played is reported to the host). Textures, clips and skins are blank objects.
+// for the host to show; nothing is drawn or heard (a sound played is reported to the host).
+// Textures, clips and skins are blank objects.
 using System;
 
 namespace UnityEngine
