@@ -2,7 +2,7 @@ using UnityEngine;
 
 public class load02 : MonoBehaviour
 {
-	public void Main()
+	public void Update()
 	{
 		// Loads only once streaming reports 1, the value for fully loaded.
 		if (Application.GetStreamProgressForLevel ("level02") == 1)

@@ -3,7 +3,7 @@ using UnityEngine;
 [System.Serializable]
 public class load11 : MonoBehaviour {
 
-void Main () {
+void Update () {
 	
 	// The level loads only once it is fully streamed, when progress equals 1.
 	if(Application.GetStreamProgressForLevel("level11") == 1)

@@ -3,7 +3,7 @@ using UnityEngine;
 public class load11b : MonoBehaviour
 {
 	
-	public void Main()
+	public void Update()
 	{
 		// Loads only once streaming reports 1, the value for fully loaded.
 		if (Application.GetStreamProgressForLevel ("level11b") == 1)

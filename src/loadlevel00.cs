@@ -6,7 +6,7 @@ public class loadlevel00 : MonoBehaviour
     public float pasek;
     public Rect rect;
     
-	public loadlevel00()
+	void Awake()
     {
         // Progress runs from 0 to 1, so the bar width is 0 to 10 pixels; half streamed gives 5.
         pasek = Application.GetStreamProgressForLevel("level00") * 10;
@@ -15,10 +15,11 @@ public class loadlevel00 : MonoBehaviour
 	
 	void OnGUI()
 	{
+        pasek = Application.GetStreamProgressForLevel("level00") * 10;
         GUI.Box(new Rect(0, 0, pasek, Screen.height), "This is a title");
     }
 	
-    public void Main()
+    public void Update()
     {
         // Only the load call is conditional; the position line below runs every time.
         if (Application.GetStreamProgressForLevel("level00") == 1)
