@@ -5,9 +5,9 @@ public class counter : MonoBehaviour {
 public static int counter1;
 public GUIText guiscore;
 /// <summary>
-/// Read once when the class loads, so the saved value seeds the session.
+/// Read when the level starts, so the saved value seeds the session.
 /// </summary>
-public static int highscore = PlayerPrefs.GetInt("highscore0");
+public static int highscore;
 public GUIText highguiscore;
 	void Update () {
 	
@@ -22,7 +22,7 @@ public GUIText highguiscore;
 	
 	
 	void Start () {
-
+	highscore = PlayerPrefs.GetInt("highscore0");
 	
 	}
 }

@@ -48,18 +48,18 @@ public class counterdemo : MonoBehaviour
         highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore17);
         guiscore.text = RuntimeServices.op_Addition("Score: ", counter17);
         // unlocked is never reset, so the unlock display stays on for the rest of the scene once
-        // the score reaches 22000.
-        if (counter17 >= 22000)
+        // the score reaches 22000; the pause that follows it is started once, when it unlocks.
+        if (counter17 >= 22000 && !unlocked)
+        {
             unlocked = true;
+            this.StartCoroutine(koniec());
+        }
 
         if (highscore17 >= 100000)
             gold = true;
 
         if (unlocked == x)
         {
-            // Started on every frame while unlocked. Each coroutine sets pausemenu.pause three
-            // seconds after it starts.
-            this.StartCoroutine(koniec());
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;

@@ -14,7 +14,7 @@ public class counterlvl1 : MonoBehaviour
     public GUIText guiscore;
     public GUIText highguiscore;
     [NonSerialized]
-    public static int highscore = UnityEngine.PlayerPrefs.GetInt("highscore1");
+    public static int highscore;
 
     public counterlvl1()
     {
@@ -34,6 +34,7 @@ public class counterlvl1 : MonoBehaviour
 
     virtual public void Start()
     {
+        highscore = UnityEngine.PlayerPrefs.GetInt("highscore1");
     }
 
     virtual public void Main()

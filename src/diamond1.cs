@@ -31,12 +31,12 @@ public class diamond1 : MonoBehaviour
     virtual public void Update()
     {
         bool flag3 = true;
-        // Once all three flags are set they are never cleared, so a new prefab1 is spawned every
-        // frame after that.
+        // The flags are cleared once prefab1 spawns, so it spawns once for each set of three hits.
         if (be == flag3 && diamond2 == flag3 && diamond3 == flag3)
         {
             lit.color = Color.red;
             UnityEngine.Object.Instantiate(prefab1, new Vector3(0, 30, 10), Quaternion.identity);
+            be = diamond2 = diamond3 = false;
         }
     }
 

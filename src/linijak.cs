@@ -20,9 +20,8 @@ public class linijak : MonoBehaviour
 
     virtual public void Update()
     {
-        // This sets an absolute position rather than moving the ruler, so it sits near (0, 0, 0),
-        // with y depending on the frame time.
-        ruler.transform.position = new Vector3(0, 2 * Time.deltaTime, 0);
+        // The ruler rises 2 units a second.
+        ruler.transform.position += new Vector3(0, 2 * Time.deltaTime, 0);
     }
 
     virtual public void Main()

@@ -7,16 +7,17 @@ public class mainmenuguzik : MonoBehaviour
 	//-----------------------------
 	public static bool instrukcja = false;
 	/// <summary>
-	/// Read once when the class loads; the first run without a saved value gives 0, which means
+	/// Read when the menu starts; the first run without a saved value gives 0, which means
 	/// muted.
 	/// </summary>
-	public static int soundy = PlayerPrefs.GetInt("soundy");
+	public static int soundy;
 	int pozycja = 1;
 	
 	public GUIText resume, soundon1, soundoff1, instructions, endgame;
 	
 	public void Start()
 	{
+		soundy = PlayerPrefs.GetInt("soundy");
 	}
 	
 	public void soundon()

@@ -65,9 +65,9 @@ public class mianShooter : MonoBehaviour {
 
 
 /// <summary>
-/// Read once when the component is created.
+/// Read once, when the component starts.
 /// </summary>
-public int minimum01 = PlayerPrefs.GetInt("minimum01");
+public int minimum01;
 
 
 //NEXT LEVEL
@@ -77,6 +77,7 @@ public int soundy;
 void Start(){
 	
 choose = "CannonBall";
+minimum01 = PlayerPrefs.GetInt("minimum01");
 }
 void begi() {
  	camerazoom.camer = true;

@@ -16,12 +16,12 @@ public class newshooter : UnityEngine.MonoBehaviour
     }
     
     /// <summary>
-    /// Slerps from this object's rotation, not spher's, toward a fixed aim. The result is a fixed
-    /// 0.7·deltaTime fraction of the way there each frame, so spher never settles fully.
+    /// Slerps spher from its own rotation toward a fixed aim, 0.7·deltaTime of the way each frame,
+    /// so it turns smoothly and settles there.
     /// </summary>
     public virtual void Update()
     {
-        this.spher.transform.rotation = UnityEngine.Quaternion.Slerp(this.transform.rotation, UnityEngine.Quaternion.Euler(-30, 149, 0), UnityEngine.Time.deltaTime * 0.7f);
+        this.spher.transform.rotation = UnityEngine.Quaternion.Slerp(this.spher.transform.rotation, UnityEngine.Quaternion.Euler(-30, 149, 0), UnityEngine.Time.deltaTime * 0.7f);
     }
     
     /// <summary>

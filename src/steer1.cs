@@ -14,7 +14,7 @@ public class steer1 : UnityEngine.MonoBehaviour {
 		// With speed 50 and frame time 0.02, amt is at most 1, so this clamp rarely applies.
 		if (amt > 30) amt = 30;
 		if (amt < -30) amt = -30;
-		transform.rotation = Quaternion.Euler(amt, amt, 0);
+		transform.rotation = Quaternion.Euler(0, amt, 0);
 	}
 	public virtual void Main() {
 	}

@@ -17,8 +17,8 @@ public class u440000 : UnityEngine.MonoBehaviour {
 	}
 	public virtual void Update() {
 		bool ok = true;
-		// The labels turn white at 440000, but loading needs 450000.
-		if (menuskrypt.totalhigh >= 440000) {
+		// The labels turn white at 450000, the total that loading needs.
+		if (menuskrypt.totalhigh >= 450000) {
 			tounlock.renderer.material.color = Color.white;
 			unlock4500000.renderer.material.color = Color.white;
 		}
@@ -26,7 +26,6 @@ public class u440000 : UnityEngine.MonoBehaviour {
 			unlock4500000.renderer.material.color = new Color(1, 1, 1, .4f);
 			tounlock.renderer.material.color = new Color(1, 1, 1, .4f);
 		}
-		// Between 440000 and 449999 the labels look unlocked, yet clicking does nothing.
 		if ((Input.GetMouseButtonUp(0)) && (klik == ok) && (menuskrypt.totalhigh >= 450000)) {
 			Application.LoadLevel("levelextra01");
 		}

@@ -6,7 +6,7 @@ public class zderzacz : UnityEngine.MonoBehaviour {
 	public zderzacz() {
 	}
 	public virtual void OnTriggerEnter( Collider other  ) {
-		print("other.gameObject");
+		print(other.gameObject);
 		OnTriggerEneter(other);
 	}
 	/// <summary>

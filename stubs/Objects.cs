@@ -15,6 +15,8 @@ namespace UnityEngine
 
         public static implicit operator bool(Object o) => !(o is null) && !o.destroyed;
 
+        public override string ToString() => name;
+
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation)
         {
             var source = original as GameObject ?? ((Component)original).gameObject;

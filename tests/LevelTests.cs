@@ -140,7 +140,7 @@ public class LevelTests : Scene
         Assert.Contains("Texture help.texture", Host.Drawn);
     }
 
-    // Job 15: demo opens paused with instructions, a key closes them, 22000 unlocks and pauses 3 s later, item 5 opens the store.
+    // Job 15: demo opens paused with instructions, a key closes them, 22000 unlocks and pauses 3 s later once, so resume holds; item 5 opens the store.
     [Fact]
     public void DemoOpensPausedUnlocksAt22000AndOpensTheStore()
     {
@@ -162,6 +162,10 @@ public class LevelTests : Scene
         Assert.False(pausemenu.pause);
         Host.Wait(0.1f);
         Assert.True(pausemenu.pause);
+        Host.Key("Return");
+        Host.Wait(1);
+        Assert.False(pausemenu.pause);
+        Host.Key("Escape");
         Host.Key("W");
         Host.Key("Return");
         Assert.Contains(Host.Output, line => line.StartsWith("url: "));

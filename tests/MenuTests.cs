@@ -69,7 +69,7 @@ public class MenuTests : Scene
         Assert.Contains("level: level17", Host.Output);
     }
 
-    // Job 3: Escape pauses; sound off, instructions and quit act on Return; leaving unpauses.
+    // Job 3: the saved sound setting holds when the menu starts; Escape pauses; sound off, instructions and quit act on Return; leaving unpauses.
     [Fact]
     public void MainMenuPauseTurnsSoundOffShowsInstructionsAndQuits()
     {
@@ -77,6 +77,7 @@ public class MenuTests : Scene
         Host.Add("menu", "pausemenumain", "mainmenuguzik");
         Host.Key("Escape");
         Assert.Equal(0, Time.timeScale);
+        Assert.False(AudioListener.pause);
         Assert.True(Host.Get<GUITexture>("menu.pauseGUI").enabled);
         Host.Key("S");
         Host.Key("Return");
@@ -114,7 +115,7 @@ public class MenuTests : Scene
         Assert.Contains("level: load02", Host.Output);
     }
 
-    // Job 5: the first extra level is dim and inert below 410000 in total, and loads at it.
+    // Job 5: the first extra level is dim and inert below 410000 in total, and loads at it; u440000 stays dim until its 450000.
     [Fact]
     public void ExtraLevelOpensAtItsTotalScore()
     {
@@ -130,6 +131,11 @@ public class MenuTests : Scene
         Assert.Equal(Color.white, Host.Get("extra.tounlock").renderer.material.color);
         Host.Click();
         Assert.Contains("level: levelextra05", Host.Output);
+        PlayerPrefs.SetInt("highscore18", 449999);
+        Host.Add("menu", "menuskrypt");
+        Host.Add("extra", "u440000");
+        Host.Frame();
+        Assert.Equal(0.4f, Host.Get("extra.tounlock").renderer.material.color.a);
     }
 
     // Job 6: P, O, R, N load the secret level only once done23 is set.

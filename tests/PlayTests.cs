@@ -165,7 +165,7 @@ public class PlayTests : Scene
         Assert.True(Screen.lockCursor);
     }
 
-    // Job 20: all three diamonds hit turn the light red and spawn prefab1 at (0,30,10); a hit reveals egg's bf and latexgirl's renderers.
+    // Job 20: all three diamonds hit turn the light red and spawn prefab1 once at (0,30,10); a hit reveals egg's bf and latexgirl's renderers.
     [Fact]
     public void HitsOnTheHiddenTargetsRevealTheirSecrets()
     {
@@ -180,6 +180,8 @@ public class PlayTests : Scene
         Host.Frame();
         Assert.Equal(Color.red, Host.Get<Light>("diamond1.lit").color);
         Assert.Equal(new Vector3(0, 30, 10), Host.Get("diamond1.prefab1(Clone)").transform.position);
+        Host.Frame();
+        Assert.Single(Physics.OverlapSphere(new Vector3(0, 30, 10), 1));
         Assert.False(Host.Get("egg.bf").active);
         Assert.False(Host.Get("latexgirl.latex1").renderer.enabled);
         Host.Hit("egg", 2);
@@ -188,7 +190,7 @@ public class PlayTests : Scene
         Assert.All(new[] { 1, 2, 3 }, i => Assert.True(Host.Get("latexgirl.latex" + i).renderer.enabled));
     }
 
-    // Job 20: colortext changes colour each second, the rotators turn, S,E,X,Y show the latex and F,I,R light the fire red.
+    // Job 20: colortext changes colour each second, the rotators turn, linijak raises its ruler, S,E,X,Y show the latex and F,I,R light the fire red.
     [Fact]
     public void DecorationsMoveAndSecretCodesShowTheirObjects()
     {
@@ -196,6 +198,7 @@ public class PlayTests : Scene
         var ball = Host.Add("ball", "rotatorball");
         Host.Add("spin", "rotacja");
         Host.Add("code", "secretcode");
+        Host.Add("ruler", "linijak");
         Host.Wait(0.1f);
         var first = sign.renderer.material.color;
         Host.Wait(0.5f);
@@ -204,6 +207,7 @@ public class PlayTests : Scene
         Assert.NotEqual(first, sign.renderer.material.color);
         Assert.NotEqual(0f, ball.transform.rotation.x);
         Assert.NotEqual(0f, Host.Get("spin.obiekt").transform.rotation.y);
+        Assert.Equal(3.2, Host.Get("ruler.ruler").transform.position.y, 0.01);
         foreach (var key in new[] { "S", "E", "X" }) Host.Key(key);
         Assert.False(Host.Get("code.latex1").renderer.enabled);
         Host.Key("Y");
@@ -214,16 +218,20 @@ public class PlayTests : Scene
         Assert.Equal(Color.red, Host.Get<Light>("code.light2").color);
     }
 
-    // Job 21: prototype counters score 100/10 into texts and highscores, licznik counts entries, saveload and unlock, endlevel's P loads menu only once ended.
+    // Job 21: prototype counters show the saved best, score 100/10 into texts and highscores, licznik counts entries, saveload and unlock, endlevel's P loads menu only once ended.
     [Fact]
     public void PrototypeCountersScoreAndEndlevelLoadsTheMenuOnceEnded()
     {
+        PlayerPrefs.SetInt("highscore0", 100);
+        PlayerPrefs.SetInt("highscore1", 5);
         foreach (var script in new[] { "counter", "counterlvl1", "licznik", "saveload", "unlock", "endlevel", "collidercounter" }) Host.Add(script, script);
         Host.Add("box1", "collidercounter1");
         Host.Get<collidercounter1>("box1").magnituda = 20;
         Host.Get<collidercounter1>("box1").magnitudaza10 = 5;
         Host.Get<GUIText>("unlock.dg").enabled = false;
         Host.Frame();
+        Assert.Equal("Highscore: 100", Host.Get<GUIText>("counter.highguiscore").text);
+        Assert.Equal("Highscore: 5", Host.Get<GUIText>("counterlvl1.highguiscore").text);
         Host.Hit("collidercounter", 30);
         Host.Hit("box1", 10);
         Host.Enter("licznik", "box1");
@@ -244,7 +252,7 @@ public class PlayTests : Scene
         Assert.Contains("level: menu", Host.Output);
     }
 
-    // Job 21: prototype shooters fire on their button or timer, menu hides armata on hover and loads diskoheart3, a Player entering boxcollider loads menu2.
+    // Job 21: prototype shooters fire on their button or timer, newshooter's spher turns to its aim, menu hides armata on hover and loads diskoheart3, a Player entering boxcollider loads menu2.
     [Fact]
     public void PrototypeShootersFireAndTheirScenesSwitchLevels()
     {
@@ -261,6 +269,8 @@ public class PlayTests : Scene
         Assert.Null(GameObject.Find("auto.cannonball(Clone)"));
         Host.Wait(0.2f);
         Assert.True(GameObject.Find("auto.cannonball(Clone)"));
+        Quaternion aim = Quaternion.Euler(-30, 149, 0), spher = Host.Get("auto.spher").transform.rotation;
+        Assert.True(aim.x * spher.x + aim.y * spher.y + aim.z * spher.z + aim.w * spher.w > 0.99f);
         Host.Add("armata");
         Host.Add("play", "menu");
         Host.Point("play");
