@@ -15,12 +15,12 @@ public class loadlevel00 : MonoBehaviour
 	
 	void OnGUI()
 	{
-        pasek = Application.GetStreamProgressForLevel("level00") * 10;
         GUI.Box(new Rect(0, 0, pasek, Screen.height), "This is a title");
     }
 	
     public void Update()
     {
+        pasek = Application.GetStreamProgressForLevel("level00") * 10;
         // Only the load call is conditional; the position line below runs every time.
         if (Application.GetStreamProgressForLevel("level00") == 1)
             Application.LoadLevel("level00");
