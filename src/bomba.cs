@@ -50,14 +50,13 @@ public class bomba : MonoBehaviour
 
 void Update(){
 
-bool y = true;
 
 	transform.Rotate(Vector3.right * Time.deltaTime * 5);
 	transform.Rotate(Vector3.up * Time.deltaTime, Space.World);
 
 	// Trail pieces spawn at most every timerate seconds, and stop for good after the first
 	// collision clears uderz.
-	if(Time.time > nextshot && y == uderz){
+	if(Time.time > nextshot && uderz){
 	Transform SpawnTrack = (Transform)Instantiate (track, transform.position, transform.rotation);//wystrzeliwanie kombinacji z trackiem ognia
 	nextshot=Time.time+timerate;
 	Destroy(SpawnTrack.gameObject, 30);}

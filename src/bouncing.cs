@@ -15,11 +15,10 @@ public class bouncing : MonoBehaviour{
 	
 	void Update(){
 
-bool y = true;
 
 	
 	// Spawns a trail piece every timerate seconds until a hard hit clears uderz.
-	if(Time.time > nextshot && y == uderz){
+	if(Time.time > nextshot && uderz){
 	Transform SpawnTrack = (Transform)Instantiate (track, transform.position, transform.rotation);//wystrzeliwanie kombinacji z trackiem ognia
 	nextshot=Time.time+timerate;
 	Destroy(SpawnTrack.gameObject, 20);}

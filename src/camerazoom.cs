@@ -31,9 +31,8 @@ void Start(){
 		
 		// camer is static, so the chosen camera carries across instances and level loads.
 		if (Input.GetKeyDown("c")) camer = !camer;
-		bool kk = true;
 		
-		if (camer == kk){
+		if (camer){
 			cam1.enabled = true;
 			cam2.enabled = false;
 		}

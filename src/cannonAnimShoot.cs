@@ -10,14 +10,13 @@ void Start () {
 
 void Update () {
 
-bool y = true;
 
 	if(Input.GetMouseButtonDown(0))
 	animation.Play();
 
 	// Right click hides the renderer only when rendercan is true and shows it only when it is
 	// false.
-	if(Input.GetMouseButtonDown(1) && rendercan == y)
+	if(Input.GetMouseButtonDown(1) && rendercan)
 	renderer.enabled = false;
 	
 	if(Input.GetMouseButtonDown(1) && rendercan == false)

@@ -19,8 +19,7 @@ public class cannontrack : MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        System.Boolean y = true;
-        if (!(Time.time <= nextshot) && uderz == y)
+        if (!(Time.time <= nextshot) && uderz)
         {
             Transform sphere = (Transform)UnityEngine.Object.Instantiate(track, transform.position, transform.rotation);
             nextshot = Time.time + timerate;
@@ -34,8 +33,7 @@ public class cannontrack : MonoBehaviour
     /// </summary>
     public virtual void OnCollisionEnter(Collision collision)
     {
-        System.Boolean z = true;
-        if (!(collision.relativeVelocity.magnitude <= 10) && uderz == z)
+        if (!(collision.relativeVelocity.magnitude <= 10) && uderz)
         {
             this.audio.Play();
             ParticleSystem clonewybuchf = (ParticleSystem)UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);

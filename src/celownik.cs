@@ -9,14 +9,13 @@ public class celownik : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         if (Input.GetKeyDown(KeyCode.V))
         {
             celon = !(celon);
         }
         // The crosshair is shown only while it is toggled on with V and camerazoom.camer is false.
         // Otherwise it is fully transparent.
-        if (celon == x && !(camerazoom.camer))
+        if (celon && !camerazoom.camer)
             this.guiTexture.color = new Color(0.5F, 0.5F, 0.5F, 0.1F);
         else
             this.guiTexture.color = new Color(0, 0, 0, 0);

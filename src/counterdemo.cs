@@ -35,7 +35,6 @@ public class counterdemo : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The saved high score is read on every frame. It is written back whenever the current
         // score matches or beats it, so it never drops below the live score.
         highscore17 = PlayerPrefs.GetInt("highscore17");
@@ -58,7 +57,7 @@ public class counterdemo : MonoBehaviour
         if (highscore17 >= 100000)
             gold = true;
 
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
@@ -77,13 +76,13 @@ public class counterdemo : MonoBehaviour
         }
 
         // gotowe follows unlocked, which tells mianShooter that the next stage is open.
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

@@ -27,7 +27,6 @@ public class counterlevel01 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The high score is loaded and saved on every frame. A score equal to the stored value
         // also causes a write.
         highscore01 = PlayerPrefs.GetInt("highscore01");
@@ -49,20 +48,20 @@ public class counterlevel01 : MonoBehaviour
             gold = true;
 
         // The unlock texts are only ever enabled here, so they must start disabled in the scene.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;
         }
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

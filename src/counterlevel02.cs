@@ -27,7 +27,6 @@ public class counterlevel02 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The high score is re-read every frame so that the value written below is the one shown.
         highscore02 = PlayerPrefs.GetInt("highscore02");
         counter02 = counterzderzen.counter;
@@ -48,20 +47,20 @@ public class counterlevel02 : MonoBehaviour
 
         // The unlock texts are never turned off here, so their starting state comes from the
         // scene.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;
         }
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

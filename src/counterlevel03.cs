@@ -27,7 +27,6 @@ public class counterlevel03 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The saved high score is compared with the live counter from counterzderzen on every
         // frame.
         highscore03 = PlayerPrefs.GetInt("highscore03");
@@ -49,20 +48,20 @@ public class counterlevel03 : MonoBehaviour
 
         // The unlock texts are only turned on here, so they must be disabled in the scene at the
         // start.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;
         }
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

@@ -27,7 +27,6 @@ public class counterlevel04 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The high score key is per level. Changing "highscore04" would lose saved progress.
         highscore04 = PlayerPrefs.GetInt("highscore04");
         counter04 = counterzderzen.counter;
@@ -48,20 +47,20 @@ public class counterlevel04 : MonoBehaviour
             gold = true;
 
         // Once unlocked, the texts stay enabled for the rest of the scene.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;
         }
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

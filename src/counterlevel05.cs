@@ -27,7 +27,6 @@ public class counterlevel05 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The score shown comes from counterzderzen.counter. This class only mirrors it and
         // persists its maximum.
         highscore05 = PlayerPrefs.GetInt("highscore05");
@@ -48,20 +47,20 @@ public class counterlevel05 : MonoBehaviour
             gold = true;
 
         // The unlock texts are only enabled here, so they must start disabled in the scene.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
             unlock2.enabled = true;
         }
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

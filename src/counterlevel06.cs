@@ -27,7 +27,6 @@ public class counterlevel06 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The saved high score is read and written on every frame.
         highscore06 = PlayerPrefs.GetInt("highscore06");
         counter06 = counterzderzen.counter;
@@ -46,7 +45,7 @@ public class counterlevel06 : MonoBehaviour
             gold = true;
 
         // Unlike most levels, this one also hides the texts while the level is locked.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
@@ -57,13 +56,13 @@ public class counterlevel06 : MonoBehaviour
             unlock.enabled = false;
             unlock2.enabled = false;
         }
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = false;

@@ -27,7 +27,6 @@ public class counterlevel07 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         // The high score key is per level. Renaming it resets saved progress for this level.
         highscore07 = PlayerPrefs.GetInt("highscore07");
         counter07 = counterzderzen.counter;
@@ -47,7 +46,7 @@ public class counterlevel07 : MonoBehaviour
             gold = true;
 
         // The texts are explicitly hidden while locked, so their scene state does not matter.
-        if (unlocked == x)
+        if (unlocked)
         {
             MonoBehaviour.print("co jest grane?");
             unlock.enabled = true;
@@ -58,13 +57,13 @@ public class counterlevel07 : MonoBehaviour
             unlock.enabled = false;
             unlock2.enabled = false;
         }
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
 
         else
             mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = false;

@@ -28,7 +28,6 @@ public class counterlevel09 : MonoBehaviour
 
     public virtual void Update()
     {
-        System.Boolean x = true;
         highscore09 = PlayerPrefs.GetInt("highscore09");
         counter09 = counterzderzen.counter;
         if (counter09 >= highscore09)
@@ -45,7 +44,7 @@ public class counterlevel09 : MonoBehaviour
         if (highscore09 >= 10)
             gold = true;
 
-        if (unlocked == x)
+        if (unlocked)
         {
             unlock.enabled = true;
             unlock2.enabled = true;
@@ -55,10 +54,10 @@ public class counterlevel09 : MonoBehaviour
             unlock.enabled = false;
             unlock2.enabled = false;
         }
-        if (gold == x)
+        if (gold)
             goldmedal.enabled = false;
 
-        if (unlocked == x)
+        if (unlocked)
             mianShooter.gotowe = true;
         else
             mianShooter.gotowe = false;

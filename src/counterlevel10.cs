@@ -31,7 +31,6 @@ public class counterlevel10 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // PlayerPrefs.GetInt returns 0 for a missing key, so the first run starts from a best
         // score of 0.
         highscore10 = PlayerPrefs.GetInt("highscore10");
@@ -61,7 +60,7 @@ public class counterlevel10 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -74,10 +73,10 @@ public class counterlevel10 : MonoBehaviour
         }
 
         // This drives mianShooter.gotowe every frame, so the last such component to update wins.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold== x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel11 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // The best score is read from the device every frame, and a missing key reads as 0.
         highscore11 = PlayerPrefs.GetInt("highscore11");
         counter11 = counterzderzen.counter;
@@ -59,7 +58,7 @@ public class counterlevel11 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -72,10 +71,10 @@ public class counterlevel11 : MonoBehaviour
         }
 
         // This overwrites the shared mianShooter.gotowe flag on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

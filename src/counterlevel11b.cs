@@ -30,7 +30,6 @@ public class counterlevel11b : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0, so a new device starts with no best score.
         highscore11b = PlayerPrefs.GetInt("highscore11b");
         counter11b = counterzderzen.counter;
@@ -60,7 +59,7 @@ public class counterlevel11b : MonoBehaviour
 
         }
 
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -73,10 +72,10 @@ public class counterlevel11b : MonoBehaviour
         }
 
         // This writes mianShooter.gotowe every frame from this level's unlock state.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

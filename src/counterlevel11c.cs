@@ -31,7 +31,6 @@ public class counterlevel11c : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // Read back each frame. A missing key gives 0.
         highscore11c = PlayerPrefs.GetInt("highscore11c");
         counter11c = counterzderzen.counter;
@@ -61,7 +60,7 @@ public class counterlevel11c : MonoBehaviour
 
         }
 
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -74,10 +73,10 @@ public class counterlevel11c : MonoBehaviour
         }
 
         // The shared mianShooter.gotowe flag follows this level's unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel12 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // The best score is fetched each frame, and a missing key reads as 0.
         highscore12 = PlayerPrefs.GetInt("highscore12");
         counter12 = counterzderzen.counter;
@@ -59,7 +58,7 @@ public class counterlevel12 : MonoBehaviour
 
         }
 
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -73,10 +72,10 @@ public class counterlevel12 : MonoBehaviour
 
         // This level's unlock state is written into the shared mianShooter.gotowe flag on every
         // frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel13 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0, so the first best score is 0.
         highscore13 = PlayerPrefs.GetInt("highscore13");
         counter13 = counterzderzen.counter;
@@ -59,7 +58,7 @@ public class counterlevel13 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -71,14 +70,14 @@ public class counterlevel13 : MonoBehaviour
             this.unlock2.enabled = false;
         }
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;
         }
         else this.goldmedal.enabled = false;
 
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
     }

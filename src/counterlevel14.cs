@@ -30,7 +30,6 @@ public class counterlevel14 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // Read from the device every frame. A missing key gives 0.
         highscore14 = PlayerPrefs.GetInt("highscore14");
         counter14 = counterzderzen.counter;
@@ -58,7 +57,7 @@ public class counterlevel14 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -71,10 +70,10 @@ public class counterlevel14 : MonoBehaviour
         }
 
         // The shared mianShooter.gotowe flag follows this level's unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

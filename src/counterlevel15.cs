@@ -30,7 +30,6 @@ public class counterlevel15 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0, so a fresh install shows a best score of 0.
         highscore15 = PlayerPrefs.GetInt("highscore15");
         counter15 = counterzderzen.counter;
@@ -57,7 +56,7 @@ public class counterlevel15 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -70,10 +69,10 @@ public class counterlevel15 : MonoBehaviour
         }
 
         // This rewrites the shared mianShooter.gotowe flag from the unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

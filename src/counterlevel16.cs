@@ -30,7 +30,6 @@ public class counterlevel16 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // The best score is reloaded every frame. A missing key gives 0.
         highscore16 = PlayerPrefs.GetInt("highscore16");
         counter16 = counterzderzen.counter;
@@ -59,7 +58,7 @@ public class counterlevel16 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -72,10 +71,10 @@ public class counterlevel16 : MonoBehaviour
         }
 
         // mianShooter.gotowe is overwritten every frame from this level's unlock state.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel17 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0 on first play.
         highscore17 = PlayerPrefs.GetInt("highscore17");
         counter17 = counterzderzen.counter;
@@ -58,7 +57,7 @@ public class counterlevel17 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -71,10 +70,10 @@ public class counterlevel17 : MonoBehaviour
         }
 
         // The shared mianShooter.gotowe flag is set from this level's unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel18 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // The best score is read each frame, and a missing key gives 0.
         highscore18 = PlayerPrefs.GetInt("highscore18");
         counter18 = counterzderzen.counter;
@@ -57,7 +56,7 @@ public class counterlevel18 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -70,10 +69,10 @@ public class counterlevel18 : MonoBehaviour
         }
 
         // mianShooter.gotowe follows this level's unlock state and is rewritten every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -30,7 +30,6 @@ public class counterlevel19 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0, so a new device starts from a best score of 0.
         highscore19 = PlayerPrefs.GetInt("highscore19");
         counter19 = counterzderzen.counter;
@@ -57,7 +56,7 @@ public class counterlevel19 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -70,10 +69,10 @@ public class counterlevel19 : MonoBehaviour
         }
 
         // The shared mianShooter.gotowe flag is rewritten from the unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

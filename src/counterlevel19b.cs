@@ -30,7 +30,6 @@ public class counterlevel19b : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // Reloaded each frame. A missing key reads as 0.
         highscore19b = PlayerPrefs.GetInt("highscore19b");
         counter19b = counterzderzen.counter;
@@ -58,7 +57,7 @@ public class counterlevel19b : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -71,10 +70,10 @@ public class counterlevel19b : MonoBehaviour
         }
 
         // This writes mianShooter.gotowe from this level's unlock state on every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

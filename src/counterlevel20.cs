@@ -30,7 +30,6 @@ public class counterlevel20 : MonoBehaviour
 
     public virtual void Update()
     {
-        bool x = true;
         // A missing key reads as 0 on first play.
         highscore20 = PlayerPrefs.GetInt("highscore20");
         counter20 = counterzderzen.counter;
@@ -57,7 +56,7 @@ public class counterlevel20 : MonoBehaviour
             gold = true;
 
         }
-        if (unlocked == x)
+        if (unlocked)
         {
             print("co jest grane?");
             this.unlock.enabled = true;
@@ -71,10 +70,10 @@ public class counterlevel20 : MonoBehaviour
 
         // The shared mianShooter.gotowe flag follows this level's unlock state and is rewritten
         // every frame.
-        if (unlocked == x) mianShooter.gotowe = true;
+        if (unlocked) mianShooter.gotowe = true;
         else mianShooter.gotowe = false;
 
-        if (gold == x)
+        if (gold)
         {
             print("co jest grane?");
             this.goldmedal.enabled = true;

@@ -44,7 +44,6 @@ public class counterlevel21 : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         // The best score is read again from PlayerPrefs every frame, so a save written elsewhere
         // shows up on the next frame.
         highscore21 = UnityEngine.PlayerPrefs.GetInt("highscore21");
@@ -64,7 +63,7 @@ public class counterlevel21 : MonoBehaviour
             unlocked = true;
         if (highscore21 >= 100000)
             gold = true;
-        if (unlocked == flag0)
+        if (unlocked)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             this.unlock.enabled = true;
@@ -77,11 +76,11 @@ public class counterlevel21 : MonoBehaviour
         }
         // gotowe is set every frame, so whichever counter script updates last in a frame decides
         // its value.
-        if (unlocked == flag0)
+        if (unlocked)
             mianShooter.gotowe = true;
         else
             mianShooter.gotowe = false;
-        if (gold == flag0)
+        if (gold)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

@@ -43,7 +43,6 @@ public class counterlevel22 : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag1 = true;
         // The best score is read again each frame, so clearing the saved prefs shows up right
         // away.
         highscore22 = UnityEngine.PlayerPrefs.GetInt("highscore22");
@@ -61,7 +60,7 @@ public class counterlevel22 : MonoBehaviour
             unlocked = true;
         if (highscore22 >= 100000)
             gold = true;
-        if (unlocked == flag1)
+        if (unlocked)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             this.unlock.enabled = true;
@@ -73,11 +72,11 @@ public class counterlevel22 : MonoBehaviour
             unlock2.enabled = false;
         }
         // The shared gotowe flag is overwritten every frame from this level's unlock state.
-        if (unlocked == flag1)
+        if (unlocked)
             mianShooter.gotowe = true;
         else
             mianShooter.gotowe = false;
-        if (gold == flag1)
+        if (gold)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

@@ -43,7 +43,6 @@ public class counterlevel23 : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag2 = true;
         // The best score is reloaded from PlayerPrefs each frame before it is compared.
         highscore23 = UnityEngine.PlayerPrefs.GetInt("highscore23");
         counter23 = counterzderzen.counter;
@@ -61,7 +60,7 @@ public class counterlevel23 : MonoBehaviour
             unlocked = true;
         if (highscore23 >= 1000)
             gold = true;
-        if (unlocked == flag2)
+        if (unlocked)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             this.unlock.enabled = true;
@@ -72,11 +71,11 @@ public class counterlevel23 : MonoBehaviour
             this.unlock.enabled = false;
             unlock2.enabled = false;
         }
-        if (unlocked == flag2)
+        if (unlocked)
             mianShooter.gotowe = true;
         else
             mianShooter.gotowe = false;
-        if (gold == flag2)
+        if (gold)
         {
             UnityEngine.MonoBehaviour.print("co jest grane?");
             goldmedal.enabled = true;

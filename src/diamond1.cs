@@ -30,9 +30,8 @@ public class diamond1 : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag3 = true;
         // The flags are cleared once prefab1 spawns, so it spawns once for each set of three hits.
-        if (be == flag3 && diamond2 == flag3 && diamond3 == flag3)
+        if (be && diamond2 && diamond3)
         {
             lit.color = Color.red;
             UnityEngine.Object.Instantiate(prefab1, new Vector3(0, 30, 10), Quaternion.identity);

@@ -25,11 +25,10 @@ public class endlevel : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         // This runs every frame, so the cannon ball count is pinned at 15 while this script is
         // active.
         mianShooter.cannonBalls = 15;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.P) && mianShooter.end == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.P) && mianShooter.end)
         {
             // Level 00's scores are reset before leaving, so the menu starts from zero.
             counterlevel00.highscore00 = 0;

@@ -22,9 +22,8 @@ public class exitgame : MonoBehaviour {
 		}
 	public void Update()
 	{
-		bool x = true;
 		// Quits only when the left button is released while the pointer is still over this object.
-		if(Input.GetMouseButtonUp(0) && klik == x)
+		if(Input.GetMouseButtonUp(0) && klik)
 			Application.Quit();
 	}
 }

@@ -64,12 +64,11 @@ public class exploder : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         this.transform.Rotate((Vector3.right * Time.deltaTime) * 5);
         this.transform.Rotate(Vector3.up * Time.deltaTime, Space.World);
         // With timerate 0.1, a trail piece spawns at most about 10 times per second, and each is
         // removed after 30 seconds.
-        if (!(Time.time <= nextshot) && uderz == flag0)
+        if (!(Time.time <= nextshot) && uderz)
         {
             Transform clone = (Transform)UnityEngine.Object.Instantiate(track, this.transform.position, this.transform.rotation);
             nextshot = Time.time + timerate;

@@ -32,7 +32,6 @@ public class guzik : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         // The menu texts are shown only while the game is paused.
         if (!pausemenu.pause)
         {
@@ -53,31 +52,31 @@ public class guzik : MonoBehaviour
         // The decrement runs first, so from item 1 one press gives 0, and the next check wraps it
         // to 5 in the same frame.
         if (UnityEngine.Input.GetKeyDown(KeyCode.W) || UnityEngine.Input.GetKeyDown(KeyCode.UpArrow))
-            if (pozycja > 0 && pausemenu.pause == flag0)
+            if (pozycja > 0 && pausemenu.pause)
                 pozycja--;
         if (UnityEngine.Input.GetKeyDown(KeyCode.W) || UnityEngine.Input.GetKeyDown(KeyCode.UpArrow))
-            if (pozycja == 0 && pausemenu.pause == flag0)
+            if (pozycja == 0 && pausemenu.pause)
                 pozycja = 5;
         // In the same way, from item 5 a press gives 6, which then wraps to 1; the range 1 to 5 is
         // restored before it is used.
         if (UnityEngine.Input.GetKeyDown(KeyCode.S) || UnityEngine.Input.GetKeyDown(KeyCode.DownArrow))
-            if (pozycja < 6 && pausemenu.pause == flag0)
+            if (pozycja < 6 && pausemenu.pause)
                 pozycja++;
         if (UnityEngine.Input.GetKeyDown(KeyCode.S) || UnityEngine.Input.GetKeyDown(KeyCode.DownArrow))
-            if (pozycja == 6 && pausemenu.pause == flag0)
+            if (pozycja == 6 && pausemenu.pause)
                 pozycja = 1;
         // The selected item is drawn at size 50 and the others at 30.
         if (pozycja == 1)
             resume.fontSize = 50;
         else
             resume.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 1 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 1 && pausemenu.pause)
             pausemenu.pause = false;
         if (pozycja == 2)
             restart.fontSize = 50;
         else
             restart.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 2 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 2 && pausemenu.pause)
         {
             pausemenu.pause = false;
             // numer is set by each level's Start; if it was never set, no valid scene is named.
@@ -89,13 +88,13 @@ public class guzik : MonoBehaviour
         else
             instructions.fontSize = 30;
         // While this flag is set and the game is paused, instruckja draws the instructions.
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 3 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 3 && pausemenu.pause)
             instrukcja = true;
         if (pozycja == 4)
             this.mainmenu.fontSize = 50;
         else
             this.mainmenu.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 4 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 4 && pausemenu.pause)
         {
             // The level 00 scores are cleared before returning to menu2.
             counterlevel00.highscore00 = 0;
@@ -107,7 +106,7 @@ public class guzik : MonoBehaviour
             endgame.fontSize = 50;
         else
             endgame.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 5 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 5 && pausemenu.pause)
         {
             UnityEngine.Application.Quit();
             pausemenu.pause = false;

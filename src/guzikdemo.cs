@@ -36,7 +36,6 @@ public class guzikdemo : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         if (!pausemenu.pause)
         {
             resume.active = false;
@@ -54,29 +53,29 @@ public class guzikdemo : MonoBehaviour
             endgame.active = true;
         }
         if (UnityEngine.Input.GetKeyDown(KeyCode.W) || UnityEngine.Input.GetKeyDown(KeyCode.UpArrow))
-            if (pozycja > 0 && pausemenu.pause == flag0)
+            if (pozycja > 0 && pausemenu.pause)
                 pozycja--;
         if (UnityEngine.Input.GetKeyDown(KeyCode.W) || UnityEngine.Input.GetKeyDown(KeyCode.UpArrow))
-            if (pozycja == 0 && pausemenu.pause == flag0)
+            if (pozycja == 0 && pausemenu.pause)
                 pozycja = 5;
         if (UnityEngine.Input.GetKeyDown(KeyCode.S) || UnityEngine.Input.GetKeyDown(KeyCode.DownArrow))
-            if (pozycja < 6 && pausemenu.pause == flag0)
+            if (pozycja < 6 && pausemenu.pause)
                 pozycja++;
         if (UnityEngine.Input.GetKeyDown(KeyCode.S) || UnityEngine.Input.GetKeyDown(KeyCode.DownArrow))
-            if (pozycja == 6 && pausemenu.pause == flag0)
+            if (pozycja == 6 && pausemenu.pause)
                 pozycja = 1;
         if (pozycja == 1)
             resume.fontSize = 50;
         else
             resume.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 1 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 1 && pausemenu.pause)
             pausemenu.pause = false;
         if (pozycja == 2)
             restart.fontSize = 50;
         else
             restart.fontSize = 30;
         // Restart always loads level17 and ignores numer.
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 2 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 2 && pausemenu.pause)
         {
             pausemenu.pause = false;
             UnityEngine.Application.LoadLevel("level17");
@@ -86,7 +85,7 @@ public class guzikdemo : MonoBehaviour
             instructions.fontSize = 50;
         else
             instructions.fontSize = 30;
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 3 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 3 && pausemenu.pause)
             instrukcja = true;
         // Escape always closes the instructions and unpauses.
         if (UnityEngine.Input.GetKeyDown(KeyCode.Escape))
@@ -107,7 +106,7 @@ public class guzikdemo : MonoBehaviour
         else
             this.mainmenu.fontSize = 30;
         // Main Menu goes to menu0 here rather than menu2.
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 4 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 4 && pausemenu.pause)
         {
             counterlevel00.highscore00 = 0;
             counterlevel00.counter00 = 0;
@@ -119,7 +118,7 @@ public class guzikdemo : MonoBehaviour
         else
             endgame.fontSize = 30;
         // The last item opens the store page instead of quitting.
-        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 5 && pausemenu.pause == flag0)
+        if (UnityEngine.Input.GetKeyDown(KeyCode.Return) && pozycja == 5 && pausemenu.pause)
         {
             UnityEngine.Application.OpenURL("http://www.desura.com/games/left-one-stone");
             pausemenu.pause = false;

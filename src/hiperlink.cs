@@ -47,7 +47,6 @@ public class hiperlink : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         // t is computed but never used; only u feeds the Lerp.
         float t = Mathf.PingPong(Time.time, duration) / duration;
         // PingPong divided by the duration gives a value from 0 to 1 and back, for example 0.5 at
@@ -55,7 +54,7 @@ public class hiperlink : MonoBehaviour
         float u = Mathf.PingPong(Time.time, duration2) / duration2;
         menustart2.renderer.material.color = Color.Lerp(color2, color3, u);
         // The page opens on mouse release, and only while the cursor is over the text.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && klik == flag0)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && klik)
             Application.OpenURL("http://www.desura.com/games/left-one-stone");
     }
 

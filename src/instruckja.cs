@@ -24,9 +24,8 @@ public class instruckja : MonoBehaviour
 
     virtual public void OnGUI()
     {
-        bool flag0 = true;
         // Either pause menu can ask for it: guzik in the levels, guzikdemo in the demo.
-        if (pausemenu.pause == flag0 && (guzik.instrukcja || guzikdemo.instrukcja))
+        if (pausemenu.pause && (guzik.instrukcja || guzikdemo.instrukcja))
             GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), texture, ScaleMode.ScaleToFit, true, 0);
     }
 

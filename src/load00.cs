@@ -44,7 +44,6 @@ public class load00 : MonoBehaviour
 
     virtual public void Update()
     {
-        bool flag0 = true;
         // The default is 0 when no best score is stored.
         int minimuma = UnityEngine.PlayerPrefs.GetInt("highscore00");
         Screen.lockCursor = false;
@@ -53,7 +52,7 @@ public class load00 : MonoBehaviour
         if (minimuma >= minimum00)
             done01 = true;
         // The level loads on mouse release while the cursor is over the entry.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && klik == flag0)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && klik)
             Application.LoadLevel("load00");
         // The leading space is part of the displayed text.
         high1.text = RuntimeServices.op_Addition(" ", minimuma);

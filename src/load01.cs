@@ -34,8 +34,7 @@ public class load01 : MonoBehaviour
 	/// </summary>
 	public void Update()
 	{
-		bool x = true;
-		if(menuskrypt.done01 == x)
+		if(menuskrypt.done01)
 			renderer.material.color = Color.white;
 		else
 			renderer.material.color = new Color(1,1,1,0.4f);
@@ -45,7 +44,7 @@ public class load01 : MonoBehaviour
 		
 		Screen.lockCursor = false;
 		Screen.showCursor = true;
-		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done01 == x)
+		if(Input.GetMouseButtonUp(0) && klik && menuskrypt.done01)
 			Application.LoadLevel("loadlevel01");
 
 	}

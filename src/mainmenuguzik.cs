@@ -40,7 +40,6 @@ public class mainmenuguzik : MonoBehaviour
 	
 	public void Update()
 	{
-		bool x = true;
 
 		// Values other than 0 or 1 leave the pause state as it was.
 		if(soundy == 0)
@@ -51,10 +50,10 @@ public class mainmenuguzik : MonoBehaviour
 
 		int test = PlayerPrefs.GetInt("soundy");
 		// Only one sound item shows at a time: "off" while sound is on, "on" while it is muted.
-		if(pausemenumain.pause == x && test == 1)
+		if(pausemenumain.pause && test == 1)
 			soundoff1.active = true;
 		else soundoff1.active = false;
-		if(pausemenumain.pause == x && test == 0)
+		if(pausemenumain.pause && test == 0)
 			soundon1.active = true;
 		else soundon1.active = false;
 
@@ -75,21 +74,21 @@ public class mainmenuguzik : MonoBehaviour
 		//-gora / dol
 		
 		if(Input.GetKeyDown(KeyCode.W) || Input.GetKeyDown (KeyCode.UpArrow))
-			if(pozycja > 0 && pausemenumain.pause == x)
+			if(pozycja > 0 && pausemenumain.pause)
 			 pozycja--;
 		
 		if(Input.GetKeyDown(KeyCode.W) || Input.GetKeyDown (KeyCode.UpArrow))
-			if(pozycja == 0 && pausemenumain.pause == x)
+			if(pozycja == 0 && pausemenumain.pause)
 				pozycja = 4;
 		
 		// Pressing down at 4 goes to 5, then wraps to 1; items are 1 resume, 2 sound, 3
 		// instructions, 4 quit.
 		if(Input.GetKeyDown(KeyCode.S) || Input.GetKeyDown (KeyCode.DownArrow))
-			if(pozycja < 5 && pausemenumain.pause == x)
+			if(pozycja < 5 && pausemenumain.pause)
 				pozycja++;
 		
 		if(Input.GetKeyDown(KeyCode.S) || Input.GetKeyDown (KeyCode.DownArrow))
-			if(pozycja == 5 && pausemenumain.pause == x)
+			if(pozycja == 5 && pausemenumain.pause)
 				pozycja = 1;
 		
 
@@ -104,7 +103,7 @@ public class mainmenuguzik : MonoBehaviour
 			resume.fontSize = 30;
 
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 1 && pausemenumain.pause == x)
+			if(pozycja == 1 && pausemenumain.pause)
 				{
 
 			pausemenumain.pause = false;
@@ -125,7 +124,7 @@ public class mainmenuguzik : MonoBehaviour
 			soundoff1.fontSize = 30;
 		// Both sound items share position 2; test selects which action the Return key triggers.
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 2 && pausemenumain.pause == x && test == 1)
+			if(pozycja == 2 && pausemenumain.pause && test == 1)
 			{
 			soundoff();
 			}
@@ -141,7 +140,7 @@ public class mainmenuguzik : MonoBehaviour
 		else
 			soundon1.fontSize = 30;
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 2 && pausemenumain.pause == x && test == 0)
+			if(pozycja == 2 && pausemenumain.pause && test == 0)
 			{
 				
 				 soundon();
@@ -159,7 +158,7 @@ public class mainmenuguzik : MonoBehaviour
 			instructions.fontSize = 30;
 		
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 3 && pausemenumain.pause == x)
+			if(pozycja == 3 && pausemenumain.pause)
 		{
 			instrukcja = true;
 		}
@@ -179,7 +178,7 @@ public class mainmenuguzik : MonoBehaviour
 			endgame.fontSize = 30;
 		
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 4 && pausemenumain.pause == x)
+			if(pozycja == 4 && pausemenumain.pause)
 				{
 			
 			

@@ -20,14 +20,13 @@ public class menuload03 : MonoBehaviour
 
 public void Update()
     {
-		bool x = true;
 		
         // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
-        if (menuskrypt.done03 == x) 
+        if (menuskrypt.done03) 
             renderer.material.color = Color.white;
         else
             renderer.material.color = new Color(1,1,1,0.4f);
-		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done03 == x)
+		if(Input.GetMouseButtonUp(0) && klik && menuskrypt.done03)
 			Application.LoadLevel("load03");
     }
 

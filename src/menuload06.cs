@@ -20,13 +20,12 @@ public class menuload06 : MonoBehaviour
 
 public void Update()
     {
-		bool x = true;
         // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
-        if (menuskrypt.done06 == x) 
+        if (menuskrypt.done06) 
             renderer.material.color = Color.white;
         else
             renderer.material.color = new Color(1,1,1,0.4f);
-		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done06 == x)
+		if(Input.GetMouseButtonUp(0) && klik && menuskrypt.done06)
 			Application.LoadLevel("load06");
     }
 

@@ -20,13 +20,12 @@ public class menuload11b : MonoBehaviour
 
 public void Update()
     {
-		bool x = true;
         // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
-        if (menuskrypt.done11b == x) 
+        if (menuskrypt.done11b) 
             renderer.material.color = Color.white;
         else
             renderer.material.color = new Color(1,1,1,0.4f);
-		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done11b == x)
+		if(Input.GetMouseButtonUp(0) && klik && menuskrypt.done11b)
 			Application.LoadLevel("load11b");
     }
 

@@ -20,13 +20,12 @@ public class menuload11c : MonoBehaviour
 
 public void Update()
     {
-		bool x = true;
         // Dimmed at alpha 0.4 while locked; a click loads only while hovered and unlocked.
-        if (menuskrypt.done11c == x) 
+        if (menuskrypt.done11c) 
             renderer.material.color = Color.white;
         else
             renderer.material.color = new Color(1,1,1,0.4f);
-		if(Input.GetMouseButtonUp(0) && klik == x && menuskrypt.done11c == x)
+		if(Input.GetMouseButtonUp(0) && klik && menuskrypt.done11c)
 			Application.LoadLevel("load11c");
 		
     }

@@ -27,14 +27,13 @@ public class menuload15 : UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        bool x = true;
-        if (menuskrypt.done15 == x)
+        if (menuskrypt.done15)
             base.renderer.material.color = UnityEngine.Color.white;
         else
             base.renderer.material.color = new UnityEngine.Color(1, 1, 1, 0.4f);
         // A click counts only on mouse-up while the cursor is over this object and the level is
         // unlocked. A locked button stays at 0.4 alpha and ignores clicks.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == x && menuskrypt.done15 == x)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik && menuskrypt.done15)
             UnityEngine.Application.LoadLevel("load15");
     }
     

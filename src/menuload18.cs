@@ -27,14 +27,13 @@ public class menuload18 : UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        bool x = true;
-        if (menuskrypt.done18 == x)
+        if (menuskrypt.done18)
             base.renderer.material.color = UnityEngine.Color.white;
         else
             base.renderer.material.color = new UnityEngine.Color(1, 1, 1, 0.4f);
         // klik is set only by OnMouseEnter/OnMouseExit, so releasing the mouse elsewhere never
         // loads the level. Loading also needs done18.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == x && menuskrypt.done18 == x)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik && menuskrypt.done18)
             UnityEngine.Application.LoadLevel("load18");
     }
     

@@ -27,14 +27,13 @@ public class menuload19b : UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        bool x = true;
-        if (menuskrypt.done19b == x)
+        if (menuskrypt.done19b)
             base.renderer.material.color = UnityEngine.Color.white;
         else
             base.renderer.material.color = new UnityEngine.Color(1, 1, 1, 0.4f);
         // klik is set only by OnMouseEnter/OnMouseExit, so releasing the mouse elsewhere never
         // loads the level. Loading also needs done19b, not done19.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == x && menuskrypt.done19b == x)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik && menuskrypt.done19b)
             UnityEngine.Application.LoadLevel("load19b");
     }
     

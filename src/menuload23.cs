@@ -27,14 +27,13 @@ public class menuload23 : UnityEngine.MonoBehaviour
     
     public virtual void Update()
     {
-        bool x = true;
-        if (menuskrypt.done23 == x)
+        if (menuskrypt.done23)
             base.renderer.material.color = UnityEngine.Color.white;
         else
             base.renderer.material.color = new UnityEngine.Color(1, 1, 1, 0.4f);
         // klik is set only by OnMouseEnter/OnMouseExit, so releasing the mouse elsewhere never
         // loads the level. Loading also needs done23.
-        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == x && menuskrypt.done23 == x)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik && menuskrypt.done23)
             UnityEngine.Application.LoadLevel("load23");
     }
     

@@ -19,7 +19,6 @@ public class menusecret : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool x = true;
         if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.P))
             this.aaa = !this.aaa;
         if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.O))
@@ -30,7 +29,7 @@ public class menusecret : UnityEngine.MonoBehaviour
             this.ddd = !this.ddd;
         // The secret level needs all four flags on and done23, which is set from the level 22
         // score.
-        if (this.aaa == x && this.bbb == x && this.ccc == x && this.ddd == x && menuskrypt.done23 == x)
+        if (this.aaa && this.bbb && this.ccc && this.ddd && menuskrypt.done23)
         {
             // Only three flags are reset here, so ddd stays as it was.
             this.aaa = !this.aaa;

@@ -50,7 +50,6 @@ public class menustart : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool z = true;
         UnityEngine.PlayerPrefs.SetInt("soundy", 1);
         // PingPong over duration, divided by duration, gives a value from 0 to 1 and back. With 3
         // s, t=1.5 gives 0.5 and t=4.5 gives 0.5 on the way down. duration must not be 0.
@@ -61,7 +60,7 @@ public class menustart : UnityEngine.MonoBehaviour
         this.text2.renderer.material.color = UnityEngine.Color.Lerp(this.color0, this.color1, x);
         this.text3.renderer.material.color = UnityEngine.Color.Lerp(this.color0, this.color1, x);
         this.bt.renderer.material.color = UnityEngine.Color.Lerp(this.color2, this.color3, y);
-        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik == z)
+        if (UnityEngine.Input.GetMouseButtonUp(0) && this.klik)
             UnityEngine.Application.LoadLevel("menu2");
     }
     

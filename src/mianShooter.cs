@@ -85,7 +85,6 @@ void begi() {
 
 	void Update () {
 		 
-		bool bb = true;
 		
 		// Mirrors the cannon ball count into a static copy for other scripts.
 		cannonBallsG = cannonBalls;
@@ -284,7 +283,7 @@ void begi() {
 		}
 		
 		// razres makes restart22 run only once per instance.
-		if(cannonBalls == 0 && explodeBalls == 0 && bounceBalls == 0 && bigBalls == 0 && bombBalls == 0 && restartuj2 == bb && razres == false){
+		if(cannonBalls == 0 && explodeBalls == 0 && bounceBalls == 0 && bigBalls == 0 && bombBalls == 0 && restartuj2 && razres == false){
 		StartCoroutine("restart22");
 		razres = true;}
 		
@@ -320,9 +319,8 @@ IEnumerator restart22(){
 	guzik.instrukcja = false;
 	pausemenu.pause = true;
  	
- 	var bb = true;
  	
-	if(gotowe == bb)
+	if(gotowe)
  	guzik.pozycja = 5;
  	else guzik.pozycja = 2;
  	}

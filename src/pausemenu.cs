@@ -30,19 +30,18 @@ public class pausemenu : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool x = true;
         // GetKeyUp fires once per release. The key also resets guzik.pozycja to 1 and clears
         // guzik.instrukcja, whichever way the pause goes.
         if (UnityEngine.Input.GetKeyUp(UnityEngine.KeyCode.Escape))
         {
             guzik.pozycja = 1;
             guzik.instrukcja = false;
-            if (pausemenu.pause == x)
+            if (pausemenu.pause)
                 pausemenu.pause = false;
             else
                 pausemenu.pause = true;
         }
-        if (pausemenu.pause == x)
+        if (pausemenu.pause)
         {
             // With timeScale 0, Time.deltaTime is 0 and WaitForSeconds stalls, so rotations and
             // coroutines in the level freeze too.

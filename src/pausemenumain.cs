@@ -23,10 +23,9 @@ public class pausemenumain : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        bool x = true;
         if (UnityEngine.Input.GetKeyUp(UnityEngine.KeyCode.Escape))
             pausemenumain.pause = !pausemenumain.pause;
-        if (pausemenumain.pause == x)
+        if (pausemenumain.pause)
         {
             UnityEngine.Time.timeScale = 0;
             this.pauseGUI.enabled = true;

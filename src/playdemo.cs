@@ -33,7 +33,6 @@ void OnMouseExit(){
 			
 	void Update () {
 	
-	bool kk =true;
 		// PingPong runs 0..duration..0, so dividing by duration gives a 0..1 blend that goes back
 		// and forth; at duration 3, time 4.5 gives 1.5/3 = 0.5.
 		var lerp = Mathf.PingPong(Time.time, duration) / duration;
@@ -45,7 +44,7 @@ void OnMouseExit(){
 		
 	// A release loads the level only while the pointer is over this object, as klik is set by the
 	// mouse enter and exit handlers.
-	if(Input.GetMouseButtonUp(0) && klik == kk){
+	if(Input.GetMouseButtonUp(0) && klik){
 	Application.LoadLevel("level17");
 	}
 	

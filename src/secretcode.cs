@@ -24,14 +24,13 @@ public class secretcode : UnityEngine.MonoBehaviour {
 		latex3.renderer.enabled = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		//to jest czerwony lateks
 		if (Input.GetKeyDown(KeyCode.S)) aaa = !aaa;
 		if (Input.GetKeyDown(KeyCode.E)) bbb = !bbb;
 		if (Input.GetKeyDown(KeyCode.X)) ccc = !ccc;
 		if (Input.GetKeyDown(KeyCode.Y)) ddd = !ddd;
 		// All four of S, E, X and Y must be toggled on an odd number of times.
-		if ((aaa == ok) && (bbb == ok) && (ccc == ok) && (ddd == ok)) {
+		if (aaa && bbb && ccc && ddd) {
 			latex1.renderer.enabled = true;
 			latex2.renderer.enabled = true;
 			latex3.renderer.enabled = true;
@@ -46,7 +45,7 @@ public class secretcode : UnityEngine.MonoBehaviour {
 		if (Input.GetKeyDown(KeyCode.I)) bbb2 = !bbb2;
 		// R also reloads dice in wybuchbig if both scripts are active.
 		if (Input.GetKeyDown(KeyCode.R)) ccc2 = !ccc2;
-		if ((aaa2 == ok) && (bbb2 == ok) && (ccc2 == ok)) {
+		if (aaa2 && bbb2 && ccc2) {
 			fire.active = true;
 			light2.color = Color.red;
 		}

@@ -22,8 +22,7 @@ public class story1 : UnityEngine.MonoBehaviour {
 		renderer.material.color = Color.white;
 	}
 	public virtual void OnGUI() {
-		bool ok = true;
-		if (klik == ok) {
+		if (klik) {
 			print("?????");
 			// Draws over the whole screen, scaled to fit without stretching.
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), chapter1, ScaleMode.ScaleToFit, true, 0);

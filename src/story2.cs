@@ -16,15 +16,13 @@ public class story2 : UnityEngine.MonoBehaviour {
 		klik = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		if (Input.GetKeyDown(KeyCode.Escape)) klik = false;
 		// The label greys out until menuskrypt.done07 is true.
-		if (menuskrypt.done07 == ok) renderer.material.color = Color.white; else renderer.material.color = Color.grey;
+		if (menuskrypt.done07) renderer.material.color = Color.white; else renderer.material.color = Color.grey;
 	}
 	public virtual void OnGUI() {
-		bool ok = true;
 		// The chapter image shows only when hovered and the chapter is unlocked.
-		if ((klik == ok) && (menuskrypt.done07 == ok)) {
+		if (klik && menuskrypt.done07) {
 			print("?????");
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), chapter1, ScaleMode.ScaleToFit, true, 0);
 		}

@@ -16,15 +16,13 @@ public class story5 : UnityEngine.MonoBehaviour {
 		klik = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		if (Input.GetKeyDown(KeyCode.Escape)) klik = false;
 		// The label greys out until menuskrypt.story5 is true.
-		if (menuskrypt.story5 == ok) renderer.material.color = Color.white; else renderer.material.color = Color.grey;
+		if (menuskrypt.story5) renderer.material.color = Color.white; else renderer.material.color = Color.grey;
 	}
 	public virtual void OnGUI() {
-		bool ok = true;
 		// The chapter image shows only when hovered and the chapter is unlocked.
-		if ((klik == ok) && (menuskrypt.story5 == ok)) {
+		if (klik && menuskrypt.story5) {
 			print("?????");
 			GUI.DrawTexture(new Rect(0, 0, Screen.width, Screen.height), chapter1, ScaleMode.ScaleToFit, true, 0);
 		}

@@ -16,7 +16,6 @@ public class u400000unlock : UnityEngine.MonoBehaviour {
 		klik = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		// Below the threshold both labels are drawn at 40 percent alpha.
 		if (menuskrypt.totalhigh >= 410000) {
 			tounlock.renderer.material.color = Color.white;
@@ -28,7 +27,7 @@ public class u400000unlock : UnityEngine.MonoBehaviour {
 		}
 		// The level loads on button release while hovered, and only at 410000 total high score or
 		// more.
-		if ((Input.GetMouseButtonUp(0)) && (klik == ok) && (menuskrypt.totalhigh >= 410000)) {
+		if ((Input.GetMouseButtonUp(0)) && klik && (menuskrypt.totalhigh >= 410000)) {
 			Application.LoadLevel("levelextra05");
 		}
 	}

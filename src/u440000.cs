@@ -16,7 +16,6 @@ public class u440000 : UnityEngine.MonoBehaviour {
 		klik = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		// The labels turn white at 450000, the total that loading needs.
 		if (menuskrypt.totalhigh >= 450000) {
 			tounlock.renderer.material.color = Color.white;
@@ -26,7 +25,7 @@ public class u440000 : UnityEngine.MonoBehaviour {
 			unlock4500000.renderer.material.color = new Color(1, 1, 1, .4f);
 			tounlock.renderer.material.color = new Color(1, 1, 1, .4f);
 		}
-		if ((Input.GetMouseButtonUp(0)) && (klik == ok) && (menuskrypt.totalhigh >= 450000)) {
+		if ((Input.GetMouseButtonUp(0)) && klik && (menuskrypt.totalhigh >= 450000)) {
 			Application.LoadLevel("levelextra01");
 		}
 	}

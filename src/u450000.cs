@@ -16,7 +16,6 @@ public class u450000 : UnityEngine.MonoBehaviour {
 		klik = false;
 	}
 	public virtual void Update() {
-		bool ok = true;
 		// Below 430000 both labels are drawn at 40 percent alpha.
 		if (menuskrypt.totalhigh >= 430000) {
 			tounlock.renderer.material.color = Color.white;
@@ -27,7 +26,7 @@ public class u450000 : UnityEngine.MonoBehaviour {
 			tounlock.renderer.material.color = new Color(1, 1, 1, .4f);
 		}
 		// The level loads on button release while hovered, and only at 430000 or more.
-		if ((Input.GetMouseButtonUp(0)) && (klik == ok) && (menuskrypt.totalhigh >= 430000)) {
+		if ((Input.GetMouseButtonUp(0)) && klik && (menuskrypt.totalhigh >= 430000)) {
 			Application.LoadLevel("levelextra04");
 		}
 	}

@@ -13,17 +13,16 @@ public class unlock : UnityEngine.MonoBehaviour {
 	public unlock() {
 	}
 	public virtual void Update() {
-		bool ok = true;
 		// Static flags set elsewhere; once true, this component shows the labels and medal every
 		// frame.
-		if (unlocked == ok) {
+		if (unlocked) {
 			print("co jest grane?");
 			dg.enabled = true;
 			unlock2.enabled = true;
 			znika = true;
 		}
 		// No branch hides the medal again while the flag stays set.
-		if (gold == ok) {
+		if (gold) {
 			print("co jest grane?");
 			goldmedal.enabled = true;
 		}
