@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterdemo : MonoBehaviour
@@ -44,8 +43,8 @@ public class counterdemo : MonoBehaviour
             highscore17 = counter17;
             PlayerPrefs.SetInt("highscore17", highscore17);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore17);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter17);
+        highguiscore.text = "Highscore: " + highscore17;
+        guiscore.text = "Score: " + counter17;
         // unlocked is never reset, so the unlock display stays on for the rest of the scene once
         // the score reaches 22000; the pause that follows it is started once, when it unlocks.
         if (counter17 >= 22000 && !unlocked)

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel00 : MonoBehaviour
@@ -44,8 +43,8 @@ public class counterlevel00 : MonoBehaviour
             highscore00 = counter00;
             PlayerPrefs.SetInt("highscore00", highscore00);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore00);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter00);
+        highguiscore.text = "Highscore: " + highscore00;
+        guiscore.text = "Score: " + counter00;
         MonoBehaviour.print(counter00);
         // Here the unlock depends on the saved high score, so a level cleared earlier stays
         // unlocked when it is replayed. At 3000 or more the next stage opens.

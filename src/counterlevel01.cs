@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel01 : MonoBehaviour
@@ -36,8 +35,8 @@ public class counterlevel01 : MonoBehaviour
             highscore01 = counter01;
             PlayerPrefs.SetInt("highscore01", highscore01);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore01);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter01);
+        highguiscore.text = "Highscore: " + highscore01;
+        guiscore.text = "Score: " + counter01;
         MonoBehaviour.print(counter01);
         // Unlocking at 8000 and the medal at 18000 are both checked against the saved high score.
         // Neither flag is cleared within the scene.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel02 : MonoBehaviour
@@ -35,8 +34,8 @@ public class counterlevel02 : MonoBehaviour
             highscore02 = counter02;
             PlayerPrefs.SetInt("highscore02", highscore02);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore02);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter02);
+        highguiscore.text = "Highscore: " + highscore02;
+        guiscore.text = "Score: " + counter02;
         MonoBehaviour.print(counter02);
         // The next stage opens at a high score of 6000 and the medal is shown at 18000.
         if (highscore02 >= 6000)

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel03 : MonoBehaviour
@@ -36,8 +35,8 @@ public class counterlevel03 : MonoBehaviour
             highscore03 = counter03;
             PlayerPrefs.SetInt("highscore03", highscore03);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore03);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter03);
+        highguiscore.text = "Highscore: " + highscore03;
+        guiscore.text = "Score: " + counter03;
         MonoBehaviour.print(counter03);
         // This level opens at 7000 and gives the medal at 18000, with a single cannonball.
         if (highscore03 >= 7000)

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel04 : MonoBehaviour
@@ -35,8 +34,8 @@ public class counterlevel04 : MonoBehaviour
             highscore04 = counter04;
             PlayerPrefs.SetInt("highscore04", highscore04);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore04);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter04);
+        highguiscore.text = "Highscore: " + highscore04;
+        guiscore.text = "Score: " + counter04;
         MonoBehaviour.print(counter04);
         // The next stage opens at 6000 and the medal is shown at 18000, both measured on the saved
         // high score.

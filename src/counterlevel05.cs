@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel05 : MonoBehaviour
@@ -36,8 +35,8 @@ public class counterlevel05 : MonoBehaviour
             highscore05 = counter05;
             PlayerPrefs.SetInt("highscore05", highscore05);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore05);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter05);
+        highguiscore.text = "Highscore: " + highscore05;
+        guiscore.text = "Score: " + counter05;
         MonoBehaviour.print(counter05);
         // The next stage opens at 8000 and the medal is shown at 18000.
         if (highscore05 >= 8000)

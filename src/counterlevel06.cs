@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel06 : MonoBehaviour
@@ -35,8 +34,8 @@ public class counterlevel06 : MonoBehaviour
             highscore06 = counter06;
             PlayerPrefs.SetInt("highscore06", highscore06);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore06);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter06);
+        highguiscore.text = "Highscore: " + highscore06;
+        guiscore.text = "Score: " + counter06;
         // The next stage opens once the saved high score reaches 11000.
         if (highscore06 >= 11000)
             unlocked = true;

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel07 : MonoBehaviour
@@ -35,8 +34,8 @@ public class counterlevel07 : MonoBehaviour
             highscore07 = counter07;
             PlayerPrefs.SetInt("highscore07", highscore07);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore07);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter07);
+        highguiscore.text = "Highscore: " + highscore07;
+        guiscore.text = "Score: " + counter07;
         MonoBehaviour.print(counter07);
         // This level needs a saved high score of 25000 before the next stage opens.
         if (highscore07 >= 25000)

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 [Serializable]
 public class counterlevel09 : MonoBehaviour
@@ -35,8 +34,8 @@ public class counterlevel09 : MonoBehaviour
             highscore09 = counter09;
             PlayerPrefs.SetInt("highscore09", highscore09);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore09);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter09);
+        highguiscore.text = "Highscore: " + highscore09;
+        guiscore.text = "Score: " + counter09;
         // The next stage opens once the saved high score reaches 7000.
         if (highscore09 >= 7000)
             unlocked = true;

@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Attribute = System.Attribute;
@@ -55,8 +54,8 @@ public class counterlevel21 : MonoBehaviour
             highscore21 = counter21;
             UnityEngine.PlayerPrefs.SetInt("highscore21", highscore21);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore21);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter21);
+        highguiscore.text = "Highscore: " + highscore21;
+        guiscore.text = "Score: " + counter21;
         // The unlock and gold flags are only ever set to true here; once the saved best passes a
         // threshold they stay on for this object's lifetime.
         if (highscore21 >= 22000)

@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Attribute = System.Attribute;
@@ -53,8 +52,8 @@ public class counterlevel22 : MonoBehaviour
             highscore22 = counter22;
             UnityEngine.PlayerPrefs.SetInt("highscore22", highscore22);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore22);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter22);
+        highguiscore.text = "Highscore: " + highscore22;
+        guiscore.text = "Score: " + counter22;
         // Unlocking needs a best of 19000; gold needs 100000.
         if (highscore22 >= 19000)
             unlocked = true;

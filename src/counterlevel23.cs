@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Attribute = System.Attribute;
@@ -52,8 +51,8 @@ public class counterlevel23 : MonoBehaviour
             highscore23 = counter23;
             UnityEngine.PlayerPrefs.SetInt("highscore23", highscore23);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore23);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter23);
+        highguiscore.text = "Highscore: " + highscore23;
+        guiscore.text = "Score: " + counter23;
         // Here the gold threshold of 1000 is lower than the unlock threshold of 7000, so any best
         // of 1000 or more shows the medal even while the level is still locked.
         if (highscore23 >= 7000)

@@ -1,4 +1,3 @@
-using Boo.Lang.Runtime;
 using System;
 using UnityEngine;
 using Attribute = System.Attribute;
@@ -28,8 +27,8 @@ public class counterlvl1 : MonoBehaviour
             highscore = counter1;
             UnityEngine.PlayerPrefs.SetInt("highscore1", highscore);
         }
-        highguiscore.text = RuntimeServices.op_Addition("Highscore: ", highscore);
-        guiscore.text = RuntimeServices.op_Addition("Score: ", counter1);
+        highguiscore.text = "Highscore: " + highscore;
+        guiscore.text = "Score: " + counter1;
     }
 
     virtual public void Start()

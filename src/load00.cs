@@ -1,5 +1,4 @@
 using System;
-using Boo.Lang.Runtime;
 using UnityEngine;
 using Application = UnityEngine.Application;
 using Screen = UnityEngine.Screen;
@@ -55,7 +54,7 @@ public class load00 : MonoBehaviour
         if (UnityEngine.Input.GetMouseButtonUp(0) && klik)
             Application.LoadLevel("load00");
         // The leading space is part of the displayed text.
-        high1.text = RuntimeServices.op_Addition(" ", minimuma);
+        high1.text = " " + minimuma;
     }
 
     virtual public void Main()

@@ -221,7 +221,7 @@ public class menuskrypt : UnityEngine.MonoBehaviour
         // Level 06 is read first because z is reused later for done07 and the total.
         int z = UnityEngine.PlayerPrefs.GetInt("highscore06");
         if (z > 0)
-            this.hight06.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, z);
+            this.hight06.text = string.Empty + z;
         // Forces the cursor visible and unlocked, since a level scene may have hidden or locked
         // it.
         UnityEngine.Screen.lockCursor = false;
@@ -237,73 +237,73 @@ public class menuskrypt : UnityEngine.MonoBehaviour
         // Check the key string, not the name.
         int xx1 = UnityEngine.PlayerPrefs.GetInt("highscore01");
         if (xx1 > 0)
-            this.hight01.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx1);
+            this.hight01.text = " " + xx1;
         int xx2 = UnityEngine.PlayerPrefs.GetInt("highscore03");
         if (xx2 > 0)
-            this.hight03.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx2);
+            this.hight03.text = " " + xx2;
         int xx3 = UnityEngine.PlayerPrefs.GetInt("highscore04");
         if (xx3 > 0)
-            this.hight04.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx3);
+            this.hight04.text = " " + xx3;
         int xx4 = UnityEngine.PlayerPrefs.GetInt("highscore05");
         if (xx4 > 0)
-            this.hight05.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx4);
+            this.hight05.text = " " + xx4;
         int xx5 = UnityEngine.PlayerPrefs.GetInt("highscore07");
         if (xx5 > 0)
-            this.hight07.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx5);
+            this.hight07.text = " " + xx5;
         int xx6 = UnityEngine.PlayerPrefs.GetInt("highscore09");
         if (xx6 > 0)
-            this.hight09.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx6);
+            this.hight09.text = " " + xx6;
         int xx7 = UnityEngine.PlayerPrefs.GetInt("highscore10");
         if (xx7 > 0)
-            this.hight10.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx7);
+            this.hight10.text = " " + xx7;
         int xx8 = UnityEngine.PlayerPrefs.GetInt("highscore11");
         if (xx8 > 0)
-            this.hight11.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx8);
+            this.hight11.text = " " + xx8;
         int xx9 = UnityEngine.PlayerPrefs.GetInt("highscore11b");
         if (xx9 > 0)
-            this.hight11b.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xx9);
+            this.hight11b.text = " " + xx9;
         int x9b0 = UnityEngine.PlayerPrefs.GetInt("highscore11c");
         if (x9b0 > 0)
-            this.hight11c.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b0);
+            this.hight11c.text = " " + x9b0;
         int x9b1 = UnityEngine.PlayerPrefs.GetInt("highscore12");
         if (x9b1 > 0)
-            this.hight12.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b1);
+            this.hight12.text = " " + x9b1;
         int x9b2 = UnityEngine.PlayerPrefs.GetInt("highscore13");
         if (x9b2 > 0)
-            this.hight13.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b2);
+            this.hight13.text = " " + x9b2;
         int x9b3 = UnityEngine.PlayerPrefs.GetInt("highscore14");
         if (x9b3 > 0)
-            this.hight14.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b3);
+            this.hight14.text = " " + x9b3;
         int x9b4 = UnityEngine.PlayerPrefs.GetInt("highscore15");
         if (x9b4 > 0)
-            this.hight15.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b4);
+            this.hight15.text = " " + x9b4;
         int x9b5 = UnityEngine.PlayerPrefs.GetInt("highscore16");
         if (x9b5 > 0)
-            this.hight16.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b5);
+            this.hight16.text = " " + x9b5;
         int x9b6 = UnityEngine.PlayerPrefs.GetInt("highscore17");
         if (x9b6 > 0)
-            this.hight17.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b6);
+            this.hight17.text = " " + x9b6;
         int x9b7 = UnityEngine.PlayerPrefs.GetInt("highscore18");
         if (x9b7 > 0)
-            this.hight18.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b7);
+            this.hight18.text = " " + x9b7;
         int x9b8 = UnityEngine.PlayerPrefs.GetInt("highscore19");
         if (x9b8 > 0)
-            this.hight19.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b8);
+            this.hight19.text = " " + x9b8;
         int x9b9 = UnityEngine.PlayerPrefs.GetInt("highscore19b");
         if (x9b9 > 0)
-            this.hight19b.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b9);
+            this.hight19b.text = " " + x9b9;
         int x9b10 = UnityEngine.PlayerPrefs.GetInt("highscore20");
         if (x9b10 > 0)
-            this.hight20.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b10);
+            this.hight20.text = " " + x9b10;
         int x9b11 = UnityEngine.PlayerPrefs.GetInt("highscore21");
         if (x9b11 > 0)
-            this.hight21.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b11);
+            this.hight21.text = " " + x9b11;
         int x9b12 = UnityEngine.PlayerPrefs.GetInt("highscore22");
         if (x9b12 > 0)
-            this.hight22.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b12);
+            this.hight22.text = " " + x9b12;
         int x9b13 = UnityEngine.PlayerPrefs.GetInt("highscore23");
         if (x9b13 > 0)
-            this.hight23.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", x9b13);
+            this.hight23.text = " " + x9b13;
         // Each done flag comes from the previous level's score against its own threshold. For
         // example, highscore14 (x9b3) of 10000 or more unlocks level 15.
         if (x0 >= 3000)
@@ -400,7 +400,7 @@ public class menuskrypt : UnityEngine.MonoBehaviour
         // xd1.
         int xd1 = UnityEngine.PlayerPrefs.GetInt("highscore02");
         if (xd1 > 0)
-            this.hight02.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(" ", xd1);
+            this.hight02.text = " " + xd1;
         if (xd1 >= 6000)
             menuskrypt.done03 = true;
         else
@@ -424,7 +424,7 @@ public class menuskrypt : UnityEngine.MonoBehaviour
         // Sums all 26 saved scores as plain int. Example: three levels with 8000, 6000 and 7000
         // give 21000. A very large sum would overflow silently.
         menuskrypt.totalhigh = 0 + x0 + xx1 + xd1 + xx2 + xx3 + xx4 + z + xx5 + xx6 + xx7 + xx8 + xx9 + x9b0 + x9b1 + x9b2 + x9b3 + x9b4 + x9b5 + x9b6 + x9b7 + x9b8 + x9b9 + x9b10 + x9b11 + x9b12 + x9b13;
-        this.total.text = Boo.Lang.Runtime.RuntimeServices.op_Addition("totalscore: ", menuskrypt.totalhigh);
+        this.total.text = "totalscore: " + menuskrypt.totalhigh;
         // While 0 is pressed that frame, the label is replaced. The next frame rewrites the total.
         if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Alpha0))
             this.total.text = "Mt 24.2 ; Mk 13.2";
