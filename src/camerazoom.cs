@@ -17,8 +17,6 @@ void Start(){
 }
 
 	void Update () {
-		// mouseY is computed but not used below.
-		var mouseY = Input.GetAxis("Vertical") * (flipY ? -1 : 1);
 		
 		// Each scroll step moves the field of view by 5, kept within 20 to 85 degrees.
 		if (Input.GetAxis("Mouse ScrollWheel") < 0) // back

@@ -34,7 +34,7 @@ public class cannonpickup : MonoBehaviour
         // the object is removed.
         UnityEngine.Object.Destroy(this.gameObject, 0.9f);
         MonoBehaviour.print("djfoasdoiahf");
-        ParticleSystem clonewybuchz = (ParticleSystem)UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
+        UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
         this.audio.Play();
         yield return new WaitForSeconds(1);
         raz = false;

@@ -35,7 +35,7 @@ public class cannontrack : MonoBehaviour
         if (!(collision.relativeVelocity.magnitude <= 10) && uderz)
         {
             this.audio.Play();
-            ParticleSystem clonewybuchf = (ParticleSystem)UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
+            UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
             uderz = false;
         }
     }

@@ -30,10 +30,9 @@ public class counterzderzen : MonoBehaviour
         if (raz && !(collision.relativeVelocity.magnitude <= magnitudaza10))
             counter = counter + 10;
         UnityEngine.MonoBehaviour.print(counter);
-        ParticleSystem wystrzalcol;
         // The particle effect spawns only for relative speeds above 2.
         if (!(collision.relativeVelocity.magnitude <= 2f))
-            wystrzalcol = (ParticleSystem)UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
+            UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
     }
 
     virtual public void Update()

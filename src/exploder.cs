@@ -44,11 +44,9 @@ public class exploder : MonoBehaviour
         Vector3 grenadeOrigin = this.transform.position;
         Collider[] colliders = Physics.OverlapSphere(grenadeOrigin, radius);
         int i = 0;
-        Collider[] collidersArray = colliders;
-        int num_0 = ((System.Array)collidersArray).Length;
-        while (i < num_0)
+        while (i < colliders.Length)
         {
-            Rigidbody rigid = collidersArray[i].rigidbody;
+            Rigidbody rigid = colliders[i].rigidbody;
             if (rigid)
             {
                 rigid.AddExplosionForce(power, grenadeOrigin, radius, explosiveLift);

@@ -37,7 +37,7 @@ public class expoderpickup : MonoBehaviour
         // s only matters if the object still exists.
         UnityEngine.Object.Destroy(this.gameObject, 0.9f);
         UnityEngine.MonoBehaviour.print("djfoasdoiahf");
-        ParticleSystem clonewybuchz = (ParticleSystem)UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
+        UnityEngine.Object.Instantiate(wystrzal, this.transform.position, this.transform.rotation);
         this.audio.Play();
         yield return new WaitForSeconds(1);
         raz = false;

@@ -47,8 +47,6 @@ public class hiperlink : MonoBehaviour
 
     virtual public void Update()
     {
-        // t is computed but never used; only u feeds the Lerp.
-        float t = Mathf.PingPong(Time.time, duration) / duration;
         // PingPong divided by the duration gives a value from 0 to 1 and back, for example 0.5 at
         // 0.5 s when duration2 is 1.
         float u = Mathf.PingPong(Time.time, duration2) / duration2;

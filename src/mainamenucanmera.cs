@@ -8,10 +8,6 @@ public class mainamenucanmera : MonoBehaviour
 
 	public void Start()
 	{
-		Vector3 a = Input.mousePosition;
-		a.x = 0;
-		Vector3 b = Input.mousePosition;
-		b.y = 0;
 	}
 	
 	public void Update()

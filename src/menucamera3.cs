@@ -25,16 +25,11 @@ public class menucamera3 : MonoBehaviour
 		ionY = transform.position.z;
 		PlayerPrefs.SetFloat("menuX",ionX);
 		PlayerPrefs.SetFloat("menuY",ionY);
-		float horizontal = Input.GetAxis("Horizontal");
-        float vertical = Input.GetAxis("Vertical");
-		float strafing = 2*Input.GetAxis("Horizontal");
-		float blabol = 2*Input.GetAxis("Vertical");
 		float test = transformer.position.x;
 		float test1 = transformer.position.z;
 		float mouseX  = Input.mousePosition.x;
 		float mauseY = Input.mousePosition.y;
 		int  scrollArea = 5;
-		float  scrollSpeed = 70;
 		
 		// Each step moves 5 units per frame, not per second; x stays within about -50..80 and z
 		// within -70..200.

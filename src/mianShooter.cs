@@ -145,7 +145,7 @@ void begi() {
 	
 	// WYSTRZAL
 
-	ParticleSystem wystrz = (ParticleSystem)Instantiate(wystrzal, transform.position, transform.rotation);
+	Instantiate(wystrzal, transform.position, transform.rotation);
 	}}
  	}
 
@@ -163,7 +163,7 @@ void begi() {
 
 
 
-	ParticleSystem wystrz1 = (ParticleSystem)Instantiate(wystrzal, transform.position, transform.rotation);
+	Instantiate(wystrzal, transform.position, transform.rotation);
 	}}
 	
 	// DZIWNA
@@ -181,7 +181,7 @@ void begi() {
 
 
 
-	ParticleSystem wystrz2 = (ParticleSystem)Instantiate(wystrzal, transform.position, transform.rotation);
+	Instantiate(wystrzal, transform.position, transform.rotation);
 	}}
 	
 	// DUĹźA CZEŸNĂŚC!
@@ -201,7 +201,7 @@ void begi() {
 
 
 
-	ParticleSystem wystrz3 = (ParticleSystem)Instantiate(wystrzal, transform.position, transform.rotation);
+	Instantiate(wystrzal, transform.position, transform.rotation);
 	}}
 	
 	// BOMBA Z MAPY
@@ -220,7 +220,7 @@ void begi() {
 
 
 
-	ParticleSystem wystrz4 = (ParticleSystem)Instantiate(wystrzal, transform.position, transform.rotation);
+	Instantiate(wystrzal, transform.position, transform.rotation);
 	}}
 	// GUI TRANSPARENCY
 	

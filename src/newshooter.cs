@@ -40,7 +40,7 @@ public class newshooter : UnityEngine.MonoBehaviour
             clone.velocity = this.transform.TransformDirection(new UnityEngine.Vector3(0, 0, 10));
             UnityEngine.Object.Destroy(clone.gameObject, 10);
             this.audio.Play();
-            UnityEngine.ParticleSystem clonewybuch = (UnityEngine.ParticleSystem)UnityEngine.Object.Instantiate(this.wystrzal, this.transform.position, this.transform.rotation);
+            UnityEngine.Object.Instantiate(this.wystrzal, this.transform.position, this.transform.rotation);
             i++;
         }
     }

@@ -32,7 +32,7 @@ public class pickupbig : UnityEngine.MonoBehaviour
         }
         UnityEngine.Object.Destroy(this.gameObject, 0.9f);
         UnityEngine.MonoBehaviour.print("djfoasdoiahf");
-        UnityEngine.ParticleSystem clonewybuchz = (UnityEngine.ParticleSystem)UnityEngine.Object.Instantiate(this.wystrzal, this.transform.position, this.transform.rotation);
+        UnityEngine.Object.Instantiate(this.wystrzal, this.transform.position, this.transform.rotation);
         this.audio.Play();
         yield return new UnityEngine.WaitForSeconds(1);
         this.raz = false;
