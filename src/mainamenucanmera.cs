@@ -15,7 +15,7 @@ public class mainamenucanmera : MonoBehaviour
 		float ruchH = Input.mousePosition.x;
 		float ruchV = Input.mousePosition.y;
 		float x = myTransform.position.x;
-		float y = myTransform.position.z;
+		float z = myTransform.position.z;
 		if (Input.GetKeyDown (KeyCode.T))
 			myTransform.Translate (Vector3.right * -scrollSpeed * Time.deltaTime);
 
@@ -26,11 +26,11 @@ public class mainamenucanmera : MonoBehaviour
 		if(ruchH >= Screen.width-scrollArea && x<=-157)
 			myTransform.Translate(Vector3.right * scrollSpeed * Time.deltaTime);
 		
-		//-250 < y < -20
+		//-250 < z < -20
 		
-		if(ruchV < scrollArea && y>=-250) 
+		if(ruchV < scrollArea && z>=-250) 
                 myTransform.Translate(Vector3.up * -scrollSpeed  * Time.deltaTime);
-            if(ruchV >= Screen.height-scrollArea && y<=-20)
+            if(ruchV >= Screen.height-scrollArea && z<=-20)
                 myTransform.Translate(Vector3.up * scrollSpeed *  Time.deltaTime);
 	
 	}

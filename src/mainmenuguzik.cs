@@ -48,12 +48,12 @@ public class mainmenuguzik : MonoBehaviour
 		if (soundy == 1)
 			AudioListener.pause = false;
 
-		int test = PlayerPrefs.GetInt("soundy");
+		int savedSoundy = PlayerPrefs.GetInt("soundy");
 		// Only one sound item shows at a time: "off" while sound is on, "on" while it is muted.
-		if(pausemenumain.pause && test == 1)
+		if(pausemenumain.pause && savedSoundy == 1)
 			soundoff1.active = true;
 		else soundoff1.active = false;
-		if(pausemenumain.pause && test == 0)
+		if(pausemenumain.pause && savedSoundy == 0)
 			soundon1.active = true;
 		else soundon1.active = false;
 
@@ -122,9 +122,9 @@ public class mainmenuguzik : MonoBehaviour
 		}
 		else
 			soundoff1.fontSize = 30;
-		// Both sound items share position 2; test selects which action the Return key triggers.
+		// Both sound items share position 2; savedSoundy picks the action that Return triggers.
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 2 && pausemenumain.pause && test == 1)
+			if(pozycja == 2 && pausemenumain.pause && savedSoundy == 1)
 			{
 			soundoff();
 			}
@@ -140,7 +140,7 @@ public class mainmenuguzik : MonoBehaviour
 		else
 			soundon1.fontSize = 30;
 		if(Input.GetKeyDown(KeyCode.Return))
-			if(pozycja == 2 && pausemenumain.pause && test == 0)
+			if(pozycja == 2 && pausemenumain.pause && savedSoundy == 0)
 			{
 				
 				 soundon();

@@ -19,16 +19,16 @@ public class menucamera2 : MonoBehaviour
 		float ruchH = Input.mousePosition.x;
 		float ruchV = Input.mousePosition.y;
 		float x = myTransform.position.x;
-		float y = myTransform.position.z;
-		float z = myTransform.position.y;
+		float z = myTransform.position.z;
+		float y = myTransform.position.y;
 		
         if (Input.GetKeyDown (KeyCode.T)) 
 		{
 			print(ruchH);
 			print(ruchV);
 			print(x);
-			print(y);
 			print(z);
+			print(y);
 			print("WTF?");
 			myTransform.Translate (Vector3.right * -scrollSpeed * Time.deltaTime);
 		}
@@ -41,9 +41,9 @@ public class menucamera2 : MonoBehaviour
 			myTransform.Translate(Vector3.right * scrollSpeed * Time.deltaTime);
 		
 		// The limit reads position.z while the motion is along local up.
-		if(ruchV < scrollArea && y>=-1000) 
+		if(ruchV < scrollArea && z>=-1000) 
                 myTransform.Translate(Vector3.up * -scrollSpeed  * Time.deltaTime);
-            if(ruchV >= Screen.height-scrollArea && y<=1000)
+            if(ruchV >= Screen.height-scrollArea && z<=1000)
                 myTransform.Translate(Vector3.up * scrollSpeed *  Time.deltaTime);
 
     }

@@ -25,22 +25,22 @@ public class menucamera3 : MonoBehaviour
 		ionY = transform.position.z;
 		PlayerPrefs.SetFloat("menuX",ionX);
 		PlayerPrefs.SetFloat("menuY",ionY);
-		float test = transformer.position.x;
-		float test1 = transformer.position.z;
+		float x = transformer.position.x;
+		float z = transformer.position.z;
 		float mouseX  = Input.mousePosition.x;
-		float mauseY = Input.mousePosition.y;
+		float mouseY = Input.mousePosition.y;
 		int  scrollArea = 5;
 		
 		// Each step moves 5 units per frame, not per second; x stays within about -50..80 and z
 		// within -70..200.
-		if(mouseX < scrollArea && test>=-50)
+		if(mouseX < scrollArea && x>=-50)
 			transform.Translate(-5, 0, 0);
-		if(mouseX >= Screen.width-scrollArea && test<=80)
+		if(mouseX >= Screen.width-scrollArea && x<=80)
 			transform.Translate(5, 0, 0);
 		
-		if(mauseY < scrollArea && test1>=-70) 
+		if(mouseY < scrollArea && z>=-70) 
 			transform.Translate(0, 0, -5);
-		if(mauseY >= Screen.height-scrollArea && test1<=200)
+		if(mouseY >= Screen.height-scrollArea && z<=200)
 			transform.Translate(0, 0, 5);
 		
 		// An object named "Eye" with a camera must exist, or the zoom lines fail.

@@ -218,212 +218,210 @@ public class menuskrypt : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Update()
     {
-        // Level 06 is read first because z is reused later for done07 and the total.
-        int z = UnityEngine.PlayerPrefs.GetInt("highscore06");
-        if (z > 0)
-            this.hight06.text = string.Empty + z;
+        // Level 06 is read first; highscore06 is used again later for done07 and the total.
+        int highscore06 = UnityEngine.PlayerPrefs.GetInt("highscore06");
+        if (highscore06 > 0)
+            this.hight06.text = string.Empty + highscore06;
         // Forces the cursor visible and unlocked, since a level scene may have hidden or locked
         // it.
         UnityEngine.Screen.lockCursor = false;
         UnityEngine.Screen.showCursor = true;
-        int x0 = UnityEngine.PlayerPrefs.GetInt("highscore00");
+        int highscore00 = UnityEngine.PlayerPrefs.GetInt("highscore00");
         // The gold marker needs 1000 on highscore00, while done01 below needs 3000 on the same
         // score.
-        if (x0 >= 1000)
+        if (highscore00 >= 1000)
             this.gold00.gameObject.SetActive(true);
         else
             this.gold00.gameObject.SetActive(false);
-        // The variable names do not follow the level numbers, for example xx2 holds highscore03.
-        // Check the key string, not the name.
-        int xx1 = UnityEngine.PlayerPrefs.GetInt("highscore01");
-        if (xx1 > 0)
-            this.hight01.text = " " + xx1;
-        int xx2 = UnityEngine.PlayerPrefs.GetInt("highscore03");
-        if (xx2 > 0)
-            this.hight03.text = " " + xx2;
-        int xx3 = UnityEngine.PlayerPrefs.GetInt("highscore04");
-        if (xx3 > 0)
-            this.hight04.text = " " + xx3;
-        int xx4 = UnityEngine.PlayerPrefs.GetInt("highscore05");
-        if (xx4 > 0)
-            this.hight05.text = " " + xx4;
-        int xx5 = UnityEngine.PlayerPrefs.GetInt("highscore07");
-        if (xx5 > 0)
-            this.hight07.text = " " + xx5;
-        int xx6 = UnityEngine.PlayerPrefs.GetInt("highscore09");
-        if (xx6 > 0)
-            this.hight09.text = " " + xx6;
-        int xx7 = UnityEngine.PlayerPrefs.GetInt("highscore10");
-        if (xx7 > 0)
-            this.hight10.text = " " + xx7;
-        int xx8 = UnityEngine.PlayerPrefs.GetInt("highscore11");
-        if (xx8 > 0)
-            this.hight11.text = " " + xx8;
-        int xx9 = UnityEngine.PlayerPrefs.GetInt("highscore11b");
-        if (xx9 > 0)
-            this.hight11b.text = " " + xx9;
-        int x9b0 = UnityEngine.PlayerPrefs.GetInt("highscore11c");
-        if (x9b0 > 0)
-            this.hight11c.text = " " + x9b0;
-        int x9b1 = UnityEngine.PlayerPrefs.GetInt("highscore12");
-        if (x9b1 > 0)
-            this.hight12.text = " " + x9b1;
-        int x9b2 = UnityEngine.PlayerPrefs.GetInt("highscore13");
-        if (x9b2 > 0)
-            this.hight13.text = " " + x9b2;
-        int x9b3 = UnityEngine.PlayerPrefs.GetInt("highscore14");
-        if (x9b3 > 0)
-            this.hight14.text = " " + x9b3;
-        int x9b4 = UnityEngine.PlayerPrefs.GetInt("highscore15");
-        if (x9b4 > 0)
-            this.hight15.text = " " + x9b4;
-        int x9b5 = UnityEngine.PlayerPrefs.GetInt("highscore16");
-        if (x9b5 > 0)
-            this.hight16.text = " " + x9b5;
-        int x9b6 = UnityEngine.PlayerPrefs.GetInt("highscore17");
-        if (x9b6 > 0)
-            this.hight17.text = " " + x9b6;
-        int x9b7 = UnityEngine.PlayerPrefs.GetInt("highscore18");
-        if (x9b7 > 0)
-            this.hight18.text = " " + x9b7;
-        int x9b8 = UnityEngine.PlayerPrefs.GetInt("highscore19");
-        if (x9b8 > 0)
-            this.hight19.text = " " + x9b8;
-        int x9b9 = UnityEngine.PlayerPrefs.GetInt("highscore19b");
-        if (x9b9 > 0)
-            this.hight19b.text = " " + x9b9;
-        int x9b10 = UnityEngine.PlayerPrefs.GetInt("highscore20");
-        if (x9b10 > 0)
-            this.hight20.text = " " + x9b10;
-        int x9b11 = UnityEngine.PlayerPrefs.GetInt("highscore21");
-        if (x9b11 > 0)
-            this.hight21.text = " " + x9b11;
-        int x9b12 = UnityEngine.PlayerPrefs.GetInt("highscore22");
-        if (x9b12 > 0)
-            this.hight22.text = " " + x9b12;
-        int x9b13 = UnityEngine.PlayerPrefs.GetInt("highscore23");
-        if (x9b13 > 0)
-            this.hight23.text = " " + x9b13;
+        int highscore01 = UnityEngine.PlayerPrefs.GetInt("highscore01");
+        if (highscore01 > 0)
+            this.hight01.text = " " + highscore01;
+        int highscore03 = UnityEngine.PlayerPrefs.GetInt("highscore03");
+        if (highscore03 > 0)
+            this.hight03.text = " " + highscore03;
+        int highscore04 = UnityEngine.PlayerPrefs.GetInt("highscore04");
+        if (highscore04 > 0)
+            this.hight04.text = " " + highscore04;
+        int highscore05 = UnityEngine.PlayerPrefs.GetInt("highscore05");
+        if (highscore05 > 0)
+            this.hight05.text = " " + highscore05;
+        int highscore07 = UnityEngine.PlayerPrefs.GetInt("highscore07");
+        if (highscore07 > 0)
+            this.hight07.text = " " + highscore07;
+        int highscore09 = UnityEngine.PlayerPrefs.GetInt("highscore09");
+        if (highscore09 > 0)
+            this.hight09.text = " " + highscore09;
+        int highscore10 = UnityEngine.PlayerPrefs.GetInt("highscore10");
+        if (highscore10 > 0)
+            this.hight10.text = " " + highscore10;
+        int highscore11 = UnityEngine.PlayerPrefs.GetInt("highscore11");
+        if (highscore11 > 0)
+            this.hight11.text = " " + highscore11;
+        int highscore11b = UnityEngine.PlayerPrefs.GetInt("highscore11b");
+        if (highscore11b > 0)
+            this.hight11b.text = " " + highscore11b;
+        int highscore11c = UnityEngine.PlayerPrefs.GetInt("highscore11c");
+        if (highscore11c > 0)
+            this.hight11c.text = " " + highscore11c;
+        int highscore12 = UnityEngine.PlayerPrefs.GetInt("highscore12");
+        if (highscore12 > 0)
+            this.hight12.text = " " + highscore12;
+        int highscore13 = UnityEngine.PlayerPrefs.GetInt("highscore13");
+        if (highscore13 > 0)
+            this.hight13.text = " " + highscore13;
+        int highscore14 = UnityEngine.PlayerPrefs.GetInt("highscore14");
+        if (highscore14 > 0)
+            this.hight14.text = " " + highscore14;
+        int highscore15 = UnityEngine.PlayerPrefs.GetInt("highscore15");
+        if (highscore15 > 0)
+            this.hight15.text = " " + highscore15;
+        int highscore16 = UnityEngine.PlayerPrefs.GetInt("highscore16");
+        if (highscore16 > 0)
+            this.hight16.text = " " + highscore16;
+        int highscore17 = UnityEngine.PlayerPrefs.GetInt("highscore17");
+        if (highscore17 > 0)
+            this.hight17.text = " " + highscore17;
+        int highscore18 = UnityEngine.PlayerPrefs.GetInt("highscore18");
+        if (highscore18 > 0)
+            this.hight18.text = " " + highscore18;
+        int highscore19 = UnityEngine.PlayerPrefs.GetInt("highscore19");
+        if (highscore19 > 0)
+            this.hight19.text = " " + highscore19;
+        int highscore19b = UnityEngine.PlayerPrefs.GetInt("highscore19b");
+        if (highscore19b > 0)
+            this.hight19b.text = " " + highscore19b;
+        int highscore20 = UnityEngine.PlayerPrefs.GetInt("highscore20");
+        if (highscore20 > 0)
+            this.hight20.text = " " + highscore20;
+        int highscore21 = UnityEngine.PlayerPrefs.GetInt("highscore21");
+        if (highscore21 > 0)
+            this.hight21.text = " " + highscore21;
+        int highscore22 = UnityEngine.PlayerPrefs.GetInt("highscore22");
+        if (highscore22 > 0)
+            this.hight22.text = " " + highscore22;
+        int highscore23 = UnityEngine.PlayerPrefs.GetInt("highscore23");
+        if (highscore23 > 0)
+            this.hight23.text = " " + highscore23;
         // Each done flag comes from the previous level's score against its own threshold. For
-        // example, highscore14 (x9b3) of 10000 or more unlocks level 15.
-        if (x0 >= 3000)
+        // example, highscore14 of 10000 or more unlocks level 15.
+        if (highscore00 >= 3000)
             menuskrypt.done01 = true;
         else
             menuskrypt.done01 = false;
-        // xx7 is highscore10, so the score on level 10 unlocks level 11.
-        if (xx7 >= 10000)
+        // The score on level 10 unlocks level 11.
+        if (highscore10 >= 10000)
             menuskrypt.done11 = true;
         else
             menuskrypt.done11 = false;
         // done11b and done11c are unlocked by highscore11 and highscore11b in turn.
-        if (xx8 >= 8000)
+        if (highscore11 >= 8000)
             menuskrypt.done11b = true;
         else
             menuskrypt.done11b = false;
-        if (xx9 >= 17000)
+        if (highscore11b >= 17000)
             menuskrypt.done11c = true;
         else
             menuskrypt.done11c = false;
-        if (x9b0 >= 13000)
+        if (highscore11c >= 13000)
             menuskrypt.done12 = true;
         else
             menuskrypt.done12 = false;
-        if (x9b1 >= 8000)
+        if (highscore12 >= 8000)
             menuskrypt.done13 = true;
         else
             menuskrypt.done13 = false;
-        if (x9b2 >= 8000)
+        if (highscore13 >= 8000)
             menuskrypt.done14 = true;
         else
             menuskrypt.done14 = false;
-        if (x9b3 >= 10000)
+        if (highscore14 >= 10000)
             menuskrypt.done15 = true;
         else
             menuskrypt.done15 = false;
-        if (x9b4 >= 26000)
+        if (highscore15 >= 26000)
             menuskrypt.done16 = true;
         else
             menuskrypt.done16 = false;
-        if (x9b5 >= 12000)
+        if (highscore16 >= 12000)
             menuskrypt.done17 = true;
         else
             menuskrypt.done17 = false;
-        if (x9b6 >= 18000)
+        if (highscore17 >= 18000)
             menuskrypt.done18 = true;
         else
             menuskrypt.done18 = false;
-        if (x9b7 >= 45000)
+        if (highscore18 >= 45000)
             menuskrypt.done19 = true;
         else
             menuskrypt.done19 = false;
-        if (x9b8 >= 30000)
+        if (highscore19 >= 30000)
             menuskrypt.done19b = true;
         else
             menuskrypt.done19b = false;
-        if (x9b9 >= 7000)
+        if (highscore19b >= 7000)
             menuskrypt.done20 = true;
         else
             menuskrypt.done20 = false;
-        if (x9b10 >= 17000)
+        if (highscore20 >= 17000)
             menuskrypt.done21 = true;
         else
             menuskrypt.done21 = false;
-        if (x9b11 >= 22000)
+        if (highscore21 >= 22000)
             menuskrypt.done22 = true;
         else
             menuskrypt.done22 = false;
-        if (x9b12 >= 19000)
+        if (highscore22 >= 19000)
             menuskrypt.done23 = true;
         else
             menuskrypt.done23 = false;
         // story5 is driven by the highscore23 score. The earlier story flags are only set by their
         // initialisers.
-        if (x9b13 >= 7000)
+        if (highscore23 >= 7000)
             menuskrypt.story5 = true;
         else
             menuskrypt.story5 = false;
-        // xx6 is highscore09. No saved key for level 08 is read, so done10 follows level 09 and
-        // done09 follows level 07.
-        if (xx6 >= 7000)
+        // No saved key for level 08 is read, so done10 follows level 09 and done09 follows level
+        // 07.
+        if (highscore09 >= 7000)
             menuskrypt.done10 = true;
         else
             menuskrypt.done10 = false;
-        if (xx5 >= 25000)
+        if (highscore07 >= 25000)
             menuskrypt.done09 = true;
         else
             menuskrypt.done09 = false;
-        if (xx1 >= 8000)
+        if (highscore01 >= 8000)
             menuskrypt.done02 = true;
         else
             menuskrypt.done02 = false;
         // highscore02 is read here, late in the method. It must stay above the total, which uses
-        // xd1.
-        int xd1 = UnityEngine.PlayerPrefs.GetInt("highscore02");
-        if (xd1 > 0)
-            this.hight02.text = " " + xd1;
-        if (xd1 >= 6000)
+        // it.
+        int highscore02 = UnityEngine.PlayerPrefs.GetInt("highscore02");
+        if (highscore02 > 0)
+            this.hight02.text = " " + highscore02;
+        if (highscore02 >= 6000)
             menuskrypt.done03 = true;
         else
             menuskrypt.done03 = false;
-        if (xx2 >= 7000)
+        if (highscore03 >= 7000)
             menuskrypt.done04 = true;
         else
             menuskrypt.done04 = false;
-        if (xx3 >= 6000)
+        if (highscore04 >= 6000)
             menuskrypt.done05 = true;
         else
             menuskrypt.done05 = false;
-        if (xx4 >= 8000)
+        if (highscore05 >= 8000)
             menuskrypt.done06 = true;
         else
             menuskrypt.done06 = false;
-        if (z >= 11000)
+        if (highscore06 >= 11000)
             menuskrypt.done07 = true;
         else
             menuskrypt.done07 = false;
         // Sums all 26 saved scores as plain int. Example: three levels with 8000, 6000 and 7000
         // give 21000. A very large sum would overflow silently.
-        menuskrypt.totalhigh = 0 + x0 + xx1 + xd1 + xx2 + xx3 + xx4 + z + xx5 + xx6 + xx7 + xx8 + xx9 + x9b0 + x9b1 + x9b2 + x9b3 + x9b4 + x9b5 + x9b6 + x9b7 + x9b8 + x9b9 + x9b10 + x9b11 + x9b12 + x9b13;
+        menuskrypt.totalhigh = 0 + highscore00 + highscore01 + highscore02 + highscore03 + highscore04 + highscore05 + highscore06 + highscore07 + highscore09 + highscore10 + highscore11 + highscore11b + highscore11c + highscore12 + highscore13 + highscore14 + highscore15 + highscore16 + highscore17 + highscore18 + highscore19 + highscore19b + highscore20 + highscore21 + highscore22 + highscore23;
         this.total.text = "totalscore: " + menuskrypt.totalhigh;
         // While 0 is pressed that frame, the label is replaced. The next frame rewrites the total.
         if (UnityEngine.Input.GetKeyDown(UnityEngine.KeyCode.Alpha0))
