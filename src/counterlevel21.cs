@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Per-level score keeper for level21; mirrors the shared collision counter and keeps the saved

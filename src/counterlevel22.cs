@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Score keeper for level22, the same as counterlevel21 but with one cannon ball and an unlock

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Score keeper for level23, the same as the other counterlevel scripts but with its own

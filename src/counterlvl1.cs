@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Level 1 score display; unlike the other levels it does not read counterzderzen.counter.

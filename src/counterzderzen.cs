@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Adds impact points to the shared static counter when this object is hit.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Loadout for the extra level: one of each ball type.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Pressing Delete wipes every PlayerPrefs key, which clears all saved high scores at once.

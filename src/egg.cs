@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Keeps bf hidden until this object takes a hit with a relative speed above 1.

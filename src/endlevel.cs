@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// End screen: the GUI is enabled only after mianShooter.end, and P returns to the menu.

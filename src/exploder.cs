@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Delayed explosive: after a hit, pushes nearby rigidbodies away, and it leaves a trail while it

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Pickup that gives one explode ball when something enters its trigger.

@@ -1,10 +1,5 @@
 using System;
 using UnityEngine;
-using Rect = UnityEngine.Rect;
-using Screen = UnityEngine.Screen;
-using GUI = UnityEngine.GUI;
-using Application = UnityEngine.Application;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Legacy OnGUI pause panel with Quit and Main Menu buttons.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Keyboard pause menu: W/S or the arrow keys move the selection through items 1 to 5, and Return

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Variant of guzik for the demo: it starts paused with the instructions shown, and the last item

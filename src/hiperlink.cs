@@ -1,7 +1,5 @@
 using System;
 using UnityEngine;
-using Application = UnityEngine.Application;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Clickable text link: grows while hovered, pulses its alpha, and opens the store page on click.

@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Full-screen instructions image, drawn while paused and guzik.instrukcja or guzikdemo.instrukcja is set.

@@ -1,8 +1,5 @@
 using System;
 using UnityEngine;
-using Application = UnityEngine.Application;
-using Screen = UnityEngine.Screen;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Menu entry for level 00: shows the saved best and loads the level when clicked.

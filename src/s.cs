@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using UnityEngine;
-using Attribute = System.Attribute;
 
 /// <summary>
 /// Waits one second and then loads menu0.
