@@ -4,7 +4,7 @@ using Xunit;
 // Jobs 9, 10, 11, 13, 14, 15: menu cameras, loaders, cannon shooting, level end, pause menus, demo level.
 public class LevelTests : Scene
 {
-    // Job 9: menu camera restores its saved spot, scrolls at the screen edge, saves it, zooms the Eye camera.
+    // The menu camera restores its saved spot, scrolls at the screen edge, saves it, zooms the Eye camera.
     [Fact]
     public void MenuCameraRestoresScrollsSavesAndZoomsTheEye()
     {
@@ -31,7 +31,7 @@ public class LevelTests : Scene
         Assert.Equal(80f, eye.orthographicSize);
     }
 
-    // Job 10: each loader scene loads its level one frame after it loads; loadlevel00 draws its box.
+    // Each loader scene loads its level one frame after it loads; loadlevel00 draws its box.
     [Fact]
     public void LoaderScenesLoadTheirLevels()
     {
@@ -44,7 +44,7 @@ public class LevelTests : Scene
         Assert.Contains("Box 10x768 This is a title", Host.Drawn);
     }
 
-    // Job 11: choose a ball, charge 7/s with previews unless b is toggled, release fires it and updates the HUD.
+    // Choose a ball, charge 7/s with previews unless b is toggled, release fires it and updates the HUD.
     [Fact]
     public void ChargedReleaseFiresTheChosenBallAndUpdatesTheHud()
     {
@@ -80,7 +80,7 @@ public class LevelTests : Scene
         Assert.Equal(0f, Host.Get<GUITexture>("cannon.GCcannon").color.a);
     }
 
-    // Job 13: after the last ball, a score change holds off the end; once it settles the game pauses on restart.
+    // After the last ball, a score change holds off the end; once it settles the game pauses on restart.
     [Fact]
     public void LevelEndPausesOnceTheScoreSettlesWithNoAmmo()
     {
@@ -103,7 +103,7 @@ public class LevelTests : Scene
         Assert.True(Host.Get("buttons.restart").active);
     }
 
-    // Job 14: level 00's instructions until a key; Escape pauses; S picks restart at size 50; Return reloads level00.
+    // Level 00's instructions until a key; Escape pauses; S picks restart at size 50; Return reloads level00.
     [Fact]
     public void PauseMenuPausesMovesAndRestartsTheLevel()
     {
@@ -126,7 +126,7 @@ public class LevelTests : Scene
         Assert.Contains("level: level00", Host.Output);
     }
 
-    // Job 14 (mend in instruckja): item 3 of the level pause menu draws the instructions image.
+    // Item 3 of the level pause menu draws the instructions image.
     [Fact]
     public void LevelPauseMenuItemThreeDrawsTheInstructions()
     {
@@ -140,7 +140,7 @@ public class LevelTests : Scene
         Assert.Contains("Texture help.texture", Host.Drawn);
     }
 
-    // Job 15: demo opens paused with instructions, a key closes them, 22000 unlocks and pauses 3 s later once, so resume holds; item 5 opens the store.
+    // Demo opens paused with instructions, a key closes them, 22000 unlocks and pauses 3 s later once, so resume holds; item 5 opens the store.
     [Fact]
     public void DemoOpensPausedUnlocksAt22000AndOpensTheStore()
     {
@@ -171,7 +171,7 @@ public class LevelTests : Scene
         Assert.Contains(Host.Output, line => line.StartsWith("url: "));
     }
 
-    // Rule (job 14): guzik wraps from item 1 up to 5 and from 5 down to 1.
+    // guzik wraps from item 1 up to 5 and from 5 down to 1.
     [Fact]
     public void PauseMenuSelectionWrapsAround()
     {
@@ -184,7 +184,7 @@ public class LevelTests : Scene
         Assert.Equal(1, guzik.pozycja);
     }
 
-    // Rule (job 11): charge stops at 50; cannon balls fire at most once per 1.5 s.
+    // Charge stops at 50; cannon balls fire at most once per 1.5 s.
     [Fact]
     public void ChargeCapsAt50AndCannonBallsWaitTheShotRate()
     {
@@ -204,7 +204,7 @@ public class LevelTests : Scene
         Assert.Equal(1, mianShooter.cannonBalls);
     }
 
-    // Rule (job 11): with none of the chosen type, holding and releasing charges nothing, fires nothing, takes nothing.
+    // With none of the chosen type, holding and releasing charges nothing, fires nothing, takes nothing.
     [Fact]
     public void ShotWithoutAmmoOfTheChosenTypeDoesNothing()
     {
@@ -222,7 +222,7 @@ public class LevelTests : Scene
         Assert.DoesNotContain("sound: cannon", Host.Output);
     }
 
-    // Rule (job 13): the level-end pause chooses item 5 when gotowe, 4 s after ammo runs out.
+    // The level-end pause chooses item 5 when gotowe, 4 s after ammo runs out.
     [Fact]
     public void LevelEndChoosesNextWhenUnlocked()
     {
@@ -235,7 +235,7 @@ public class LevelTests : Scene
         Assert.Equal(5, guzik.pozycja);
     }
 
-    // Job 13 (mend in counterlevel09): a locked level 09 played after an unlocked level 00 ends on restart.
+    // A locked level 09 played after an unlocked level 00 ends on restart.
     [Fact]
     public void LockedLevelAfterAnUnlockedOneEndsOnRestart()
     {

@@ -19,7 +19,7 @@ public class MenuTests : Scene
 
     static bool Flag(string name) => (bool)typeof(menuskrypt).GetField(name).GetValue(null);
 
-    // Job 1: the intro loads menu0 one second after it loads.
+    // The intro loads menu0 one second after it loads.
     [Fact]
     public void IntroLoadsMenu0AfterOneSecond()
     {
@@ -30,7 +30,7 @@ public class MenuTests : Scene
         Assert.Contains("level: menu0", Host.Output);
     }
 
-    // Job 2: the start button grows on hover, pulses, writes soundy=1 and loads menu2 on click.
+    // The start button grows on hover, pulses, writes soundy=1 and loads menu2 on click.
     [Fact]
     public void StartButtonGrowsPulsesSavesSoundAndLoadsMenu2()
     {
@@ -47,7 +47,7 @@ public class MenuTests : Scene
         Assert.Contains("level: menu2", Host.Output);
     }
 
-    // Job 2: the store link, the exit and the demo buttons grow on hover and act on click.
+    // The store link, the exit and the demo buttons grow on hover and act on click.
     [Fact]
     public void LinkExitAndDemoButtonsGrowAndActOnClick()
     {
@@ -69,7 +69,7 @@ public class MenuTests : Scene
         Assert.Contains("level: level17", Host.Output);
     }
 
-    // Job 3: the saved sound setting holds when the menu starts; Escape pauses; sound off, instructions and quit act on Return; leaving unpauses.
+    // The saved sound setting holds when the menu starts; Escape pauses; sound off, instructions and quit act on Return; leaving unpauses.
     [Fact]
     public void MainMenuPauseTurnsSoundOffShowsInstructionsAndQuits()
     {
@@ -94,7 +94,7 @@ public class MenuTests : Scene
         Assert.Empty(Host.Drawn);
     }
 
-    // Job 4: saved scores fill their labels, gold00 shows, key 0 shows the verse, an unlocked entry loads.
+    // Saved scores fill their labels, gold00 shows, key 0 shows the verse, an unlocked entry loads.
     [Fact]
     public void LevelSelectShowsScoresGoldVerseAndLoadsAnUnlockedLevel()
     {
@@ -115,7 +115,7 @@ public class MenuTests : Scene
         Assert.Contains("level: load02", Host.Output);
     }
 
-    // Job 5: the first extra level is dim and inert below 410000 in total, and loads at it; u440000 stays dim until its 450000.
+    // The first extra level is dim and inert below 410000 in total, and loads at it; u440000 stays dim until its 450000.
     [Fact]
     public void ExtraLevelOpensAtItsTotalScore()
     {
@@ -138,7 +138,7 @@ public class MenuTests : Scene
         Assert.Equal(0.4f, Host.Get("extra.tounlock").renderer.material.color.a);
     }
 
-    // Job 6: P, O, R, N load the secret level only once done23 is set.
+    // P, O, R, N load the secret level only once done23 is set.
     [Fact]
     public void SecretCodeLoadsSecretLevelOnlyWithDone23()
     {
@@ -151,7 +151,7 @@ public class MenuTests : Scene
         Assert.Contains("level: secretlevel", Host.Output);
     }
 
-    // Job 7: a locked chapter is grey and draws nothing; an open one draws its image until Escape.
+    // A locked chapter is grey and draws nothing; an open one draws its image until Escape.
     [Fact]
     public void StoryChapterDrawsOnHoverOnlyWhenUnlockedAndEscapeHidesIt()
     {
@@ -169,7 +169,7 @@ public class MenuTests : Scene
         Assert.Empty(Host.Drawn);
     }
 
-    // Job 8: Delete wipes every saved pref and logs "deleted".
+    // Delete wipes every saved pref and logs "deleted".
     [Fact]
     public void DeleteKeyWipesAllSaves()
     {
@@ -181,7 +181,7 @@ public class MenuTests : Scene
         Assert.Contains("log: deleted", Host.Output);
     }
 
-    // Job 4 rule: every done flag is off one below its threshold and on at it; the total sums all scores.
+    // Every done flag is off one below its threshold and on at it; the total sums all scores.
     [Fact]
     public void UnlockFlagsSwitchExactlyAtThresholdsAndTotalSumsAllScores()
     {
@@ -196,7 +196,7 @@ public class MenuTests : Scene
         Assert.Equal("totalscore: 358000", Host.Get<GUIText>("menu.total").text);
     }
 
-    // Job 4 rule: locked entries stay at alpha 0.4 and ignore clicks over them.
+    // Locked entries stay at alpha 0.4 and ignore clicks over them.
     [Fact]
     public void LockedLevelEntriesStayDimAndIgnoreClicks()
     {
@@ -212,7 +212,7 @@ public class MenuTests : Scene
         Assert.DoesNotContain(Host.Output, line => line.StartsWith("level:"));
     }
 
-    // Job 3 rule: the main-menu pause list wraps from 1 up to 4 and from 4 down to 1.
+    // The main-menu pause list wraps from 1 up to 4 and from 4 down to 1.
     [Fact]
     public void MainMenuPauseSelectionWrapsBothWays()
     {

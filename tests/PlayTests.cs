@@ -18,7 +18,7 @@ public class PlayTests : Scene
     // Trail pieces lying at the origin, where the balls under test stand.
     static int Pieces(string name) => Physics.OverlapSphere(new Vector3(0, 0, 0), 1).Count(c => c.gameObject.name == name);
 
-    // Job 16: a trigger entry adds one ball of the pickup's type, shows the effect, plays the sound; the pickup spins and goes after its delay.
+    // A trigger entry adds one ball of the pickup's type, shows the effect, plays the sound; the pickup spins and goes after its delay.
     [Fact]
     public void PickupAddsOneBallOfItsTypeShowsTheEffectAndGoesAfterItsDelay()
     {
@@ -40,7 +40,7 @@ public class PlayTests : Scene
         }
     }
 
-    // Job 16 rule: repeated trigger entries before the pickup goes still add exactly one ball.
+    // Repeated trigger entries before the pickup goes still add exactly one ball.
     [Fact]
     public void RepeatedEntriesIntoAPickupAddOnlyOneBall()
     {
@@ -57,7 +57,7 @@ public class PlayTests : Scene
         }
     }
 
-    // Job 17: after the delay (exploder: after its first hit) bodies in range are pushed out, the blast shows, the sound plays, the ball goes; bomba's trail stops at a hit.
+    // After the delay (exploder: after its first hit) bodies in range are pushed out, the blast shows, the sound plays, the ball goes; bomba's trail stops at a hit.
     [Fact]
     public void ExplosiveBallsBlowUpAfterTheirDelayPushingBodiesInRange()
     {
@@ -88,7 +88,7 @@ public class PlayTests : Scene
         Assert.Equal(laid, Pieces("bomba.track(Clone)"));
     }
 
-    // Job 18: trails run until a hard hit (cannontrack > 10, bouncing > 15) plays the sound; collidersound plays on hits > 3, once per 0.2 s across instances.
+    // Trails run until a hard hit (cannontrack > 10, bouncing > 15) plays the sound; collidersound plays on hits > 3, once per 0.2 s across instances.
     [Fact]
     public void TrailsStopAtAHardHitAndImpactSoundsKeepTheirPace()
     {
@@ -119,7 +119,7 @@ public class PlayTests : Scene
         Assert.Contains("sound: b", Host.Output);
     }
 
-    // Job 19: scroll zooms 20..80 by 5, C swaps cam1 for cam2, V shows the crosshair only while cam2 is on.
+    // Scroll zooms 20..80 by 5, C swaps cam1 for cam2, V shows the crosshair only while cam2 is on.
     [Fact]
     public void ScrollZoomsWithinBoundsAndCSwapsToTheSightCamera()
     {
@@ -141,7 +141,7 @@ public class PlayTests : Scene
         Assert.Equal(0.1f, Host.Get<GUITexture>("sight").color.a);
     }
 
-    // Job 19: axes turn the cannon within ±30, Q/E step between positions, teleport's Q goes to (0,2,0), the cursor is hidden and locked.
+    // Axes turn the cannon within ±30, Q/E step between positions, teleport's Q goes to (0,2,0), the cursor is hidden and locked.
     [Fact]
     public void AxesTurnTheCannonWithinThirtyAndQAndEMoveBetweenPositions()
     {
@@ -165,7 +165,7 @@ public class PlayTests : Scene
         Assert.True(Screen.lockCursor);
     }
 
-    // Job 20: all three diamonds hit turn the light red and spawn prefab1 once at (0,30,10); a hit reveals egg's bf and latexgirl's renderers.
+    // All three diamonds hit turn the light red and spawn prefab1 once at (0,30,10); a hit reveals egg's bf and latexgirl's renderers.
     [Fact]
     public void HitsOnTheHiddenTargetsRevealTheirSecrets()
     {
@@ -190,7 +190,7 @@ public class PlayTests : Scene
         Assert.All(new[] { 1, 2, 3 }, i => Assert.True(Host.Get("latexgirl.latex" + i).renderer.enabled));
     }
 
-    // Job 20: colortext changes colour each second, the rotators turn, linijak raises its ruler, S,E,X,Y show the latex and F,I,R light the fire red.
+    // colortext changes colour each second, the rotators turn, linijak raises its ruler, S,E,X,Y show the latex and F,I,R light the fire red.
     [Fact]
     public void DecorationsMoveAndSecretCodesShowTheirObjects()
     {
@@ -218,7 +218,7 @@ public class PlayTests : Scene
         Assert.Equal(Color.red, Host.Get<Light>("code.light2").color);
     }
 
-    // Job 21: prototype counters show the saved best, score 100/10 into texts and highscores, licznik counts entries, saveload and unlock, endlevel's P loads menu only once ended.
+    // Prototype counters show the saved best, score 100/10 into texts and highscores, licznik counts entries, saveload and unlock, endlevel's P loads menu only once ended.
     [Fact]
     public void PrototypeCountersScoreAndEndlevelLoadsTheMenuOnceEnded()
     {
@@ -252,7 +252,7 @@ public class PlayTests : Scene
         Assert.Contains("level: menu", Host.Output);
     }
 
-    // Job 21: prototype shooters fire on their button or timer, newshooter's spher turns to its aim, menu hides armata on hover and loads diskoheart3, a Player entering boxcollider loads menu2.
+    // Prototype shooters fire on their button or timer, newshooter's spher turns to its aim, menu hides armata on hover and loads diskoheart3, a Player entering boxcollider loads menu2.
     [Fact]
     public void PrototypeShootersFireAndTheirScenesSwitchLevels()
     {
@@ -289,7 +289,7 @@ public class PlayTests : Scene
         Assert.Equal("level: menu2", Host.Output.Last());
     }
 
-    // Job 21: shooting's screen-centre ray sends ApplyDamage to what it meets; mainmenu's and guimenuskrypt's buttons load or quit.
+    // shooting's screen-centre ray sends ApplyDamage to what it meets; mainmenu's and guimenuskrypt's buttons load or quit.
     [Fact]
     public void CentreRayDamagesItsTargetAndGuiButtonsLoadOrQuit()
     {

@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Job 12: scoring and high scores.
+// Scoring and high scores.
 public class ScoringTests : Scene
 {
     [Fact]
@@ -20,7 +20,7 @@ public class ScoringTests : Scene
         Assert.Equal(110, PlayerPrefs.GetInt("highscore01"));
     }
 
-    // Job 12 (mend in counterzderzen): a hit before the first click adds nothing, and a loaded level starts at 0.
+    // A hit before the first click adds nothing, and a loaded level starts at 0.
     [Fact]
     public void HitBeforeTheFirstClickAndTheLastLevelsScoreCountNothing()
     {
