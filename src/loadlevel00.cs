@@ -20,9 +20,10 @@ public class loadlevel00 : MonoBehaviour
 	
     public void Update()
     {
-        pasek = Application.GetStreamProgressForLevel("level00") * 10;
+        float progress = Application.GetStreamProgressForLevel("level00");
+        pasek = progress * 10;
         // Only the load call is conditional; the position line below runs every time.
-        if (Application.GetStreamProgressForLevel("level00") == 1)
+        if (progress == 1)
             Application.LoadLevel("level00");
 		   idzie.transform.position = new Vector3(10*Time.deltaTime, 0, 0);
 
