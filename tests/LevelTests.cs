@@ -1,7 +1,7 @@
 using UnityEngine;
 using Xunit;
 
-// Jobs 9, 10, 11, 13, 14, 15: menu cameras, loaders, cannon shooting, level end, pause menus, demo level.
+// Menu cameras, loaders, cannon shooting, level end, pause menus, demo level.
 public class LevelTests : Scene
 {
     // The menu camera restores its saved spot, scrolls at the screen edge, saves it, zooms the Eye camera.

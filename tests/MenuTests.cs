@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 1-8: intro, title screen, main-menu pause, level select, extras, secret code, story, delete.
+// Intro, title screen, main-menu pause, level select, extras, secret code, story, delete.
 public class MenuTests : Scene
 {
     // Saved score key -> (its threshold in menuskrypt, the flag it unlocks).

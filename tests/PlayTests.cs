@@ -3,7 +3,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 16 to 21: pickups, explosives, trails and impact sounds, cameras, secrets, prototype scenes.
+// Pickups, explosives, trails and impact sounds, cameras, secrets, prototype scenes.
 public class PlayTests : Scene
 {
     static readonly (string script, Func<int> balls, float life)[] Pickups =
